@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public delegate void ActionHandler(IAction sender, EnumActionState state);

@@ -1,0 +1,5 @@
+public enum ArenaRewardState
+{
+	RewardState_Wait = 0,
+	RewardState_Issue = 1
+}

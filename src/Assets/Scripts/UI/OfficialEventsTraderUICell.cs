@@ -1,0 +1,43 @@
+using System.Xml.Serialization;
+using UnityEngine;
+using Games.GlobeDefine;
+using Games.LogicObj;
+using GamesProto;
+using GamesProto.Protocal;
+
+public class OfficialEventsTraderUICell : MonoBehaviour
+{
+    public UIButton button_Exchange;
+    public UIButton button_AlreadyExchange;
+    public UISprite sprite_Icon;
+    public UILabel label_Count;
+    public UILabel label_Name;
+    public UISprite sprite_CoinIcon;
+    public UILabel label_CoinNum;
+    public UILabel Label_Type;
+
+    public UISprite Sprite_Background;
+
+    private OfficialEventsModule officialEventsModule;
+    private BagCheckFull bagCheckFull;
+    private OfficialEventsSellItemData source;
+
+    public OfficialEventsSellItemData Source
+    {
+        set
+        {
+        }
+    }
+    
+    void Awake()
+    {
+    }
+
+    private void Show()
+    {
+    }
+
+    private void ButtonOnClick_Exchange(ButtonScript obj, object args, object param1, object param2)
+    {
+    }
+}

@@ -1,0 +1,10 @@
+public enum BattleDataNameFlag
+{
+	version,
+	turnData,
+	bodySkillIDs,
+	selfProperties,
+	enemyProperties,
+	playerNames,
+	sceneID
+}

@@ -1,0 +1,6 @@
+public enum BuyHeroViewUIListType
+{
+	heroHighList = 1,
+	heroMiddleList = 2,
+	heroLowList = 3,
+}

@@ -1,0 +1,6 @@
+public class BossItemData : ItemData
+{
+	public BossItemData(long heroId, int templateId)
+	{
+	}
+}

@@ -1,0 +1,5 @@
+public enum CameraMoveEffectRotateType
+{
+	EnumRotateY,
+	EnumRotateXZ
+}

@@ -1,0 +1,5 @@
+public enum CameraMoveType
+{
+	speed,
+	time
+}

@@ -1,0 +1,5 @@
+public enum CreatePointType
+{
+	point = 0,
+	centerPoint = 1
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+using System.Xml;
+using System.Collections.Generic;
+
+public class ChargeGiftPrototype :BasePrototype
+{
+    public ChargeGiftPrototype():base()
+	{
+	}
+    
+    public Dictionary<int, int> Reward;
+
+	private int gold;
+	public int Gold
+	{
+		get { return gold; }
+		private set { gold = value; }
+	}
+
+	protected override void OnLoadData (System.Xml.XmlNode data)
+	{
+	}
+}

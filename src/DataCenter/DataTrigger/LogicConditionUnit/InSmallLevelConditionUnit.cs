@@ -1,0 +1,24 @@
+using System.Xml;
+public class InSmallLevelConditionUnit:ConditionUnit
+{
+    private int smallLevelID;
+    public InSmallLevelConditionUnit()
+    {
+    }
+
+    public override void Init(XmlNode data)
+    {
+    }
+
+    public override void Init()
+    {
+    }
+
+    public override void OnUpdate(float ElapsedSeconds)
+    {
+    }
+
+    public override void VerifyEvent(BaseScene scene,EnumSceneNotifyType type,object content)
+    {
+    }
+}

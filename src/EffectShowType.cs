@@ -1,0 +1,7 @@
+public enum EffectShowType
+{
+	Position = 0,
+	Move,
+	Mount,
+	Stop
+}

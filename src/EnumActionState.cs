@@ -1,0 +1,8 @@
+public enum EnumActionState
+{
+	None,
+	Start,
+	Update,
+	Completed,
+	Canceled
+}

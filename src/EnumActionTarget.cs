@@ -1,0 +1,6 @@
+public enum EnumActionTarget
+{
+	EnumAttackSprite,
+	EnumUnderAttackSprites,
+	EnumMaxNum
+}

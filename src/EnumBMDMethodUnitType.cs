@@ -1,0 +1,5 @@
+public enum EnumBMDMethodUnitType
+{
+	BMDAddBuffUnit,
+	MaxNum
+}

@@ -1,0 +1,6 @@
+public enum EnumBTDConditionUnitType
+{
+	BTDRoundBeginConditionUnit,
+	BTDTurnBeginConditionUnit,
+	MaxNum
+}

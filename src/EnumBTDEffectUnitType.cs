@@ -1,0 +1,9 @@
+public enum EnumBTDEffectUnitType
+{
+	BTDChangeMemberEffectUnit,
+	BTDBattleEndEffectUnit,
+	BTDIgnoreBattleConfigDataEffectUnit,
+	BTDAddBuffEffectUnit,
+	BTDBattleForceEndEffectUnit,
+	MaxNum
+}

@@ -1,0 +1,5 @@
+public enum EnumBodySkillType
+{
+	Race = 0,
+	Special = 1,
+}

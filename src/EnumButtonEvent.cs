@@ -1,0 +1,12 @@
+public enum EnumButtonEvent
+{
+	OnClick,
+	OnDoubleClick,
+	CheckOn,
+	CheckOff,
+	OnPress,
+	TouchDown,
+	TouchUp,
+	OnDrag,
+	OnDrop
+}

@@ -1,0 +1,7 @@
+public enum EnumCampType
+{
+	EnumMonsterCamp,
+	EnumHeroCamp,
+	EnumMaxNum,
+	EnumNull
+}

@@ -1,0 +1,5 @@
+public enum EnumCountDownTimeType
+{
+	CountDown_Second,
+	CountDown_MSecond
+}

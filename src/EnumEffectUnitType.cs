@@ -1,0 +1,46 @@
+public enum EnumEffectUnitType
+{
+	PlotEffectUnit,//一般剧情，只显示
+	BattleEndEffectUnit,//战斗结束--触发时立刻生效
+	ChangeMemberEffectUnit,//换人--会换回身上的Buff
+	ToBattleSceneEffectUnit,//进入战斗
+	CameraEffectUnit,//一般相机
+	PlayAnimationEffectUnit,//播放动画
+	GameSpeedEffectUnit,//改变游戏速度
+	IgnoreBattleConfigDataEffectUnit,//推出战斗读条
+	SpecialCameraEffectUnit,//一般相机
+	DelayEffectUnit,//延迟,停了已经
+	CreateSpriteEffectUnit,//创建人物
+	DestroySpriteEffectUnit,//销毁人物,只负责将拥有者死亡
+	HideSpriteEffectUnit,//隐藏攻击的时候缩放人物突然变大
+	MoveSceneEffectUnit,//移动战斗场景
+	BattleBeginEffectUnit,//战斗开始
+	CreateEffectEffectUnit,//特效播放
+	PlayAudioEffectUnit,//声音
+	ObjectMoveEffectUnit,//物体移动
+	BeginQTEEffectUnit,//开始QTE
+	QTEEffectUnit,//QTE具有备份恢复的功能,保证隔墙有耳的功能
+	InitQTEEffectUnit,//初始化QTE界面
+	QTESceneScaleEffectUnit,//QTE上的相机
+	BodySkillEffectUnit,//图片显示
+	StoryEffectUnit,//可加可不加
+	GuideFrontEffectUnit,//设置为前置引导
+	GuideMaskEffectUnit,//引导遮罩
+	GuideOpenUIEffectUnit,//引导条件结束
+	UIConditionEffectUnit,//注册自定义UI层触发条件
+	GuideFullScreenEffectUnit,//全屏引导
+	HideShadowEffectUnit,//剧情隐藏影子
+	AddBuffEffectUnit,//增加Buff
+	CancelTriggerEffectUnit,//取消触发,这个还要跟
+	CreateTriggerEffectUnit,//创建触发,这个有用
+	ShowLoginUIEffectUnit,//显示登陆界面
+	LoginFastEndEffectUnit,//快速结束登陆界面
+	DisableLoginFastEndEffectUnit,//设置为不可以快速结束
+	BattleForceEndEffectUnit,//强制战斗结束
+	OpenUIEffectUnit,//打开UI
+	CloseUIEffectUnit,//关闭UI
+	NewLevelRemoveSceneEffectUnit,
+	HideUIEffectUnit,//隐藏UI
+	SceneChangeCompleteEffectUnit,//场景切换完成
+	MaxNum
+}

@@ -1,0 +1,6 @@
+public enum EnumEquipSellUICellType
+{
+	equipSell = 0,
+	equipMelt = 1,
+	equipRebirt = 2,
+}

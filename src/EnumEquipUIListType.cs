@@ -1,0 +1,6 @@
+public enum EnumEquipUIListType
+{
+	equipList = 1,
+	equipSoulList = 2,
+	equipFashinList = 3
+}

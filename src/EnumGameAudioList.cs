@@ -1,0 +1,44 @@
+public enum EnumGameAudioList
+{
+	Scene_MainScene = 103185, //场景--主城界面
+	Scene_LoginScene = 10311, //场景--登陆界面
+	Scene_TowerScene = 1031202, //场景--闯天关
+	Scene_ArenaScene = 103189, //场景--竞技场
+	Scene_BattleScene = 103188, //场景--战斗
+	Scene_BossScene = 1031202, //场景--世界boss
+	UI_BattleOverLoseUI = 103192, //战斗失败
+	UI_BattleOverWinUI = 103191, //战斗胜利
+	UI_SnatchLoseUI = 103192, //战斗失败
+	UI_SnatchWinUI = 103191, //战斗胜利
+	UI_TowerBattleOverLoseUI = 103192, //闯天关战斗失败
+	UI_TowerBattleOverWinUI = 103191, //闯天关战斗胜利
+	UI_ArenaUI = 1031201, //竞技场界面
+	UI_BossUI = 103199, //世界boss界面
+	UI_TowerUI = 1031204, //闯天关界面
+	UI_BossBattleUI = 103199, //世界boss的战斗界面
+	BuyHeroCreateAudio = 1031205, //招魂
+	SceneRenderMoveStepEffect = 103186, //切换场景音效
+	BuyHeroStarsAudio = 1031206, //武将评级
+	UpgradUpLevel = 1031209, //升级音效
+	UI_ButtonClick = 1031364,
+	UI_OpenAndClose = 1031365,
+	UI_CheckBoxClick = 1031366,
+	UI_BattleEndWin = 1031368,
+	UI_BattleEndlose = 1031369,
+	UI_LevelUp = 1031370,
+	UI_EquipStrengStart = 1031371,
+	UI_HeroAdvancedSucced = 1031372,
+	UI_OpenTreasureChest = 1031373,
+	UI_TreasureShardCompound = 1031374,
+	UI_MeltSucced = 1031375,
+	UI_SpiritCompound = 1031376,
+	UI_BuyHeroSucced = 1031377,
+	UI_HeroLuckyUpgrade = 1031378,
+	UI_EquipBaptize = 1031379,
+	UI_HeroStrengSucced = 1031380,
+	UI_EquipStrengSucced = 1031391,
+	UI_Snatch = 1031377,// //夺取武将成功时
+	UI_AdvanceSucced = 1031372,// //军团进驻成功
+	UI_CoinseFirecracker = 1031678,//合成鞭炮
+	UI_SyceeFirecracker = 1031679,//合成鞭炮成功
+}

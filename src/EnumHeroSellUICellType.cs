@@ -1,0 +1,7 @@
+public enum EnumHeroSellUICellType
+{
+	heroSell = 0,
+	heroMelt = 1,
+	heroRebirth = 2,
+	heroSwallow = 3
+}

@@ -1,0 +1,7 @@
+public enum EnumHeroType
+{
+	hero = 0,
+	heroMale = 1,
+	heroFemale = 2,
+	monster = 3
+}

@@ -1,0 +1,5 @@
+public enum EnumHeroUIListType
+{
+	heroList = 1,
+	heroSoulList = 2
+}

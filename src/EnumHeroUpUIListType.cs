@@ -1,0 +1,5 @@
+public enum EnumHeroUpUIListType
+{
+	kapai = 0,
+	jianghun = 1
+}

@@ -1,0 +1,4 @@
+public enum EnumItemSwallowType
+{
+	hero = 0
+}

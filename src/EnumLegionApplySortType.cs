@@ -1,0 +1,7 @@
+public enum EnumLegionApplySortType
+{
+	time = 0,
+	level = 1,
+	attackPower = 2,
+	rank = 3
+}

@@ -1,0 +1,6 @@
+public enum EnumLegionAuditListType
+{
+	none,
+	members,
+	audit,
+}

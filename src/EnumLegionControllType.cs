@@ -1,0 +1,7 @@
+public enum EnumLegionControllType
+{
+	main,
+	main_manager,
+	hall,
+	hall_manager,
+}

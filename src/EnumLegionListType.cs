@@ -1,0 +1,5 @@
+public enum EnumLegionListType
+{
+	normal = 0,
+	special,
+}

@@ -1,0 +1,5 @@
+public enum EnumLegionNoticeType
+{
+	notice,
+	Manifesto,
+}

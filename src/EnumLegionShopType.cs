@@ -1,0 +1,5 @@
+public enum EnumLegionShopType
+{
+	gem = 1,
+	props,
+}

@@ -1,0 +1,7 @@
+public enum EnumMainTaskLevelLimitType
+{
+	GreatSoliderLevel,
+	MeltLevel,
+	LegionLevel,
+	YuanShenLevel
+}

@@ -1,0 +1,6 @@
+public enum EnumMainTaskRefreshType
+{
+	OpenMainTaskUI = 0,
+	RefreshData = 1,
+	ReloadList=2
+}

@@ -1,0 +1,5 @@
+public enum EnumMeltType
+{
+	meltList = 1,
+	rebirthList = 2
+}

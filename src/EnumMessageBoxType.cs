@@ -1,0 +1,5 @@
+public enum EnumMessageBoxType 
+{
+	singleButton = 0,
+	doubleButton = 1,
+}

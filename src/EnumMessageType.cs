@@ -1,0 +1,5 @@
+public enum EnumMessageType
+{
+	Command = 1,
+	Infomation = 2,
+}

@@ -1,0 +1,5 @@
+public enum EnumOfficalFestivalShopErTongJiePropsType
+{
+	ertongjie_tili = 102513,
+	ertongjie_naili = 102514,
+}

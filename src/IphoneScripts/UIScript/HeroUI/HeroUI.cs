@@ -1,0 +1,138 @@
+using UnityEngine;
+
+public class HeroUI : BaseUI
+{
+	HeroModule heroModule;
+	BattleTeamModule battleTeamModule;
+
+	public UIPanel panel_HeroList;
+	public UIPanel panel_HeroSoulList;
+	
+	public UICheckbox checkbox_HeroList;
+	public UICheckbox checkbox_SoulList;
+
+	public UIButton button_Expand;
+	public UIButton button_Sell;
+
+	EnumHeroUIListType currListType;
+	
+
+	#region Sign
+
+	//引导数量
+	public UnityEngine.GameObject obj_GuidNum;
+	public UILabel label_GuidNum;
+
+	public UISprite sprite_Sign;
+	public UILabel lable_Num;
+
+	#endregion
+
+	UIDraggablePanel dragHeroPanel;
+	UIDraggablePanel dragHeroSoulPanel;
+
+	float cellPosY;
+
+	#region ButtonEvent
+
+	protected override void OnLoad()
+	{
+	}
+	
+	protected override void SetUI(params object[] uiParams)
+	{
+	}
+	#endregion
+	
+	#region DataShow
+	
+	protected override void OnLoadData()
+	{
+	}
+	#endregion
+
+	protected override void OnRelease()
+	{
+	}
+
+	/// <summary>
+	/// 设置引导步骤显示
+	/// </summary>
+	void SetGuidNum()
+	{
+	}
+
+	#region Button
+
+	void CheckOnFrameCheckbox(ButtonScript obj, object args, object param1, object param2)
+	{
+	}
+	
+	void SetCheckOnTabState(EnumHeroUIListType param)
+	{
+	}
+	
+	void ButtonOnClick_Expand(ButtonScript obj, object args, object param1, object param2)
+	{	
+	}
+
+	void ButtonOnClick_ExpandConfire(ButtonScript obj, object args, object param1, object param2)
+	{	
+	}
+
+	void ResponseExpandHeroData (Notification notify)
+	{	
+	}
+	
+	void ButtonOnClick_Sell(ButtonScript obj, object args, object param1, object param2)
+	{
+	}
+
+	#endregion
+	#region HeroList
+
+	void ObjectPoolLoadHero()
+	{
+	}
+
+	void ObjectPoolLoadHeroSoul()
+	{
+	}
+	#endregion
+	#region HeroSoulList
+	
+	void RefreshHeroList(Notification notify)
+	{
+	}
+
+	void ClearHeroListItem()
+	{
+
+	}
+
+	void RefreshHeroSoulList(Notification notify)
+	{
+	}
+	
+	void ClearHeroSoulListItem()
+	{
+
+	}
+
+	public void SendCompoundHeroMessage (int shardId)
+	{
+	}
+
+	void ResponseCompoundHeroData(Notification notify)
+	{
+	}
+
+	#endregion
+	void RefreshSign()
+	{
+	}
+
+	void ItemRefresh(Notification notify)
+	{
+	}
+}

@@ -1,0 +1,4 @@
+public class TournamentPlayerData
+{
+	public long ID;
+}

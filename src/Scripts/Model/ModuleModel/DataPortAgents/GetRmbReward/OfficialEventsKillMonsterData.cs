@@ -1,0 +1,12 @@
+public class OfficialEventsKillMonsterData
+{
+    public string Contents;
+    public string Desc;
+    public string Name;
+    public long StartTime;
+    public long EndTime;
+    public OfficialEventsKillMonsterData(string name, string desc, string contents, long startTime, long endTime)
+    {
+        
+    }
+}

@@ -1,0 +1,71 @@
+using UnityEngine;
+using liaoliwojueqi;
+
+public class BossAccountUI : BaseUI
+{
+	#region 属性面板
+	
+	public UIButton button_Back;
+	
+	public UILabel label_LastSkillName;
+	
+	public UILabel label_Damage;
+	
+	public UILabel label_Rank;
+	
+	public UILabel label_Prestige;
+	
+	public UILabel label_Silver;
+	
+	public UILabel label_Win;
+
+	public UILabel label_Lose;
+
+	public UILabel label_ActivityContent;
+
+	public UILabel label_Content;
+	
+	#endregion 属性面板
+	
+	private BossModule bossModule;
+	
+	#region 窗体加载时调用函数
+	
+	protected override void SetUI(params object[] uiParams)
+	{
+	}
+	
+	protected override void OnLoad()
+	{
+	}
+	
+	protected override void OnLoadData()
+	{
+	}
+	
+	protected override void OnStart()
+	{
+	}
+	
+	protected override void OnRelease()
+	{
+	}
+	
+	#endregion //窗体加载时调用函数
+	
+	protected override void OnUpdate(float deltaTime)
+	{
+	}
+	
+	#region 按钮事件
+	
+	private void ButtonOnClick_Rank(ButtonScript obj, object args, object param1, object param2)
+	{
+	}
+	
+	private void ButtonOnClick_Back(ButtonScript obj, object args, object param1, object param2)
+	{
+	}
+	
+	#endregion 按钮事件
+}

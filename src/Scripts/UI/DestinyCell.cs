@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class DestinyCell : MonoBehaviour {
+	
+	public ParticleSystem activateParticle;
+
+	public ParticleSystem quenchParticle;
+
+	private void Awake()
+	{
+	}
+
+	public void SetDestinyCellInfo(bool isEnough)
+	{
+	}
+}

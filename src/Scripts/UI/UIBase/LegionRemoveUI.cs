@@ -1,0 +1,74 @@
+using UnityEngine;
+using Com.Game.Module;
+using Com.Game;
+using Com.Game.Manager;
+using Com.Game.Utils;
+
+/// <summary>
+/// 军团解散界面
+/// </summary>
+public class LegionRemoveUI : BaseUI
+{
+    public UIButton button_Close;
+    public UIButton button_Remove;
+    public UIInput input_PWD;
+    
+    private LegionModule legionModule;
+
+    /// <summary>
+    /// OnLoad
+    /// </summary>
+    protected override void OnLoad()
+    {
+    }
+
+    /// <summary>
+    /// SetUI
+    /// </summary>
+    protected override void SetUI(params object[] uiParams)
+    {
+    }
+
+    /// <summary>
+    /// OnLoadData
+    /// </summary>
+    protected override void OnLoadData()
+    {
+
+    }
+
+    /// <summary>
+    /// OnRelease
+    /// </summary>
+    protected override void OnRelease()
+    {
+    }
+
+    /// <summary>
+    /// 关闭点击
+    /// </summary>
+    private void ButtonOnClick_Close(ButtonScript obj, object args, object param1, object param2)
+    {
+
+    }
+
+    /// <summary>
+    /// 解散点击
+    /// </summary>
+    private void ButtonOnClick_Remove(ButtonScript obj, object args, object param1, object param2)
+    {
+        
+    }
+
+    #region NetMessage
+
+    /// <summary>
+    /// 军团数据修改返回
+    /// </summary>
+    private void ResponseModifyLegionData(Notification notify)
+    {
+
+    }
+    #endregion
+
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+using Com.Game;
+using Com.Game.Data;
+using Com.Game.Module;
+using Com.Game.Manager;
+using Com.Game.Utils;
+
+public class LegionListUICellMore : MonoBehaviour
+{
+    public UIButton button_More;
+
+    private LegionModule legionModule;
+
+    private void Awake()
+    {
+
+    }
+
+    /// <summary>
+    /// 更多按钮点击
+    /// </summary>
+    private void ButtonOnClick_More(ButtonScript obj, object args, object param1, object param2)
+    {
+
+    }
+
+}

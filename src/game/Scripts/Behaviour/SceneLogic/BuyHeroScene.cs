@@ -1,0 +1,22 @@
+public class BuyHeroScene : BaseScene
+{
+	public BuyHeroScene ()
+    {
+	
+	}
+	
+	protected override void OnLoad ()
+    {
+		
+	}
+	
+	protected override void OnRelease ()
+    {
+		
+	}
+	
+	protected override void OnPlayBackgroundAudio()
+	{
+		
+	}
+}

@@ -1,0 +1,17 @@
+public class CreateMajorScene : BaseScene
+{
+	public CreateMajorScene()
+	{
+	
+	}
+	
+	protected override void OnLoad ()
+    {
+		
+	}
+	
+	protected override void OnRelease ()
+    {
+		
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class InstanceObject : MonoBehaviour 
+{					
+	void Awake () 
+    {
+		
+	}
+    
+}

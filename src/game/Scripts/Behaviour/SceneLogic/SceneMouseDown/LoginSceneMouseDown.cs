@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class LoginSceneMouseDown : SceneMouseDown
+{
+	protected override void HandleMouseDown (GameObject sender)
+    {
+    
+	}
+}

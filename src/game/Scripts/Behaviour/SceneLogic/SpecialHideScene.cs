@@ -1,0 +1,42 @@
+public class SpecialHideScene : FastEndBattleScene
+{
+	public SpecialHideScene()
+	{
+	
+	}
+	
+	protected override void OnLoad()
+	{
+	
+	}
+	
+	protected override void LoadSceneData ()
+	{
+	
+	}
+	
+	public override void OnUpdate (float ElapsedSeconds)
+	{
+	
+	}
+	
+	protected override void OnRelease ()
+	{
+    
+	}
+	
+	public override void battleEnd (bool isSuccess)
+	{
+    
+	}
+     
+    protected override void BeginRound ()
+	{
+   
+	}
+	
+	public void DoNotSendMessageBack (object obj, CountDownTimeEventArgs args)
+	{
+	
+	}
+}
