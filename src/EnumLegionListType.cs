@@ -2,4 +2,5 @@ public enum EnumLegionListType
 {
 	normal = 0,
 	special,
+	Normal = normal,
 }

@@ -2,4 +2,5 @@ public enum EnumLegionShopType
 {
 	gem = 1,
 	props,
+	Props = props,
 }

@@ -1,4 +1,3 @@
-using ProtobufProtocol;
 using UnityEngine;
 
 public class AchievementUI : BaseUI

@@ -1,5 +1,3 @@
-using LitJson;
-using ProtobufProtocol;
 using UnityEngine;
 
 public class AchievementUICell : MonoBehaviour

@@ -1,6 +1,5 @@
 using System;
 
-using LitJson;
 using UnityEngine;
 
 public class ArenaAthleticsCell : MonoBehaviour

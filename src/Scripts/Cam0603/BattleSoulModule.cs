@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using LitJson;
-using ProtoBuf;
 using UnityEngine;
-using FastBuf;
-using cam;
 
 public class BattleSoulItemData
 {

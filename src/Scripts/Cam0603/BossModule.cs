@@ -2,11 +2,7 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 
-using ProtoBuf;
 using System.Text;
-using LitJson;
-using TreeType;
-using cam;
 
 /// <summary>
 /// 封印时段数据

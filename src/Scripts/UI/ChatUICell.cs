@@ -1,5 +1,4 @@
 using UnityEngine;
-using liaoliwojueqi;
 
 public class ChatUICell : MonoBehaviour
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using liaoliwojueqi;
 using System.Collections.Generic;
 
 public class EquipInfoSuitUI : BaseUI

@@ -1,5 +1,4 @@
 using UnityEngine;
-using cam;
 
 public class CameraData 
 {

@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using ProtoBuf;
-using LitJson;
-using cam;
 
 /// <summary>
 /// 公用数据结构

@@ -1,9 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using Games.GlobeDefine;
-using Games.LogicObj;
-using GamesProto;
-using GamesProto.Protocal;
 
 public class OfficialEventsExpenseUICell : MonoBehaviour {
     public UILabel Label_Gold;//满足所需要的消费gold

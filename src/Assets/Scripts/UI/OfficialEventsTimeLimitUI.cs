@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using UnityEngine;
-using Games.GlobeDefine;
-using Games.LogicObj;
-using GamesProto;
-using GamesProto.Protocal;
 
 public class OfficialEventsTimeLimitUI : BaseUI
 {

@@ -1,9 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using Games.GlobeDefine;
-using Games.LogicObj;
-using GamesProto;
-using GamesProto.Protocal;
 public class OfficialEventsTimeLimitUICell : MonoBehaviour
 {
     public UILabel Label_JiFen;     //显示当前总积分

@@ -1,9 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using Games.GlobeDefine;
-using Games.LogicObj;
-using GamesProto;
-using GamesProto.Protocal;
 
 public class OfficialEventsUICell : MonoBehaviour
 {

@@ -1,8 +1,4 @@
 using UnityEngine;
-using Games.GlobeDefine;
-using Games.LogicObj;
-using GamesProto;
-using GamesProto.Protocal;
 
 public class OfficialEventsUIDownCell : MonoBehaviour
 {

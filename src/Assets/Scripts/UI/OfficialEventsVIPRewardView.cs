@@ -1,8 +1,4 @@
 using UnityEngine;
-using Games.LogicObj;
-using Games.GlobeDefine;
-using GamesProto;
-using GamesProto.Protocal;
 
 public class OfficialEventsVIPRewardView : BaseUI
 {

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using UnityEngine;
-using Games.GlobeDefine;
-using Games.LogicObj;
-using GamesProto;
-using GamesProto.Protocal;
 
 public class OfficialEventsVipGrowUpUI : BaseUI
 {

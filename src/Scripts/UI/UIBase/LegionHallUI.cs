@@ -1,8 +1,4 @@
 using UnityEngine;
-using Com.Game.Module;
-using Com.Game;
-using Com.Game.Manager;
-using Com.Game.Utils;
 
 /// <summary>
 /// 军团大厅

@@ -1,10 +1,5 @@
 using System;
 using UnityEngine;
-using Com.Game;
-using Com.Game.Data;
-using Com.Game.Module;
-using Com.Game.Manager;
-using Com.Game.Utils;
 
 public class LegionListUICell : MonoBehaviour
 {

@@ -1,9 +1,5 @@
 using UnityEngine;
 
-using Com.Game.Module;
-using Com.Game;
-using Com.Game.Manager;
-using Com.Game.Utils;
 
 /// <summary>
 /// 军团成员管理界面

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Com.Game.Module;
-using Com.Game;
-using Com.Game.Data;
-using Com.Game.Manager;
-using Com.Game.Utils;
 
 /// <summary>
 /// 军团商店

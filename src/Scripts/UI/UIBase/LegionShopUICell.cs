@@ -1,9 +1,4 @@
 using UnityEngine;
-using Com.Game;
-using Com.Game.Data;
-using Com.Game.Module;
-using Com.Game.Manager;
-using Com.Game.Utils;
 
 public class LegionShopUICell : MonoBehaviour
 {

@@ -1,8 +1,4 @@
 using UnityEngine;
-using Com.Game.Data;
-using Com.Game.Manager;
-using Com.Game.Utils;
-using Com.Game;
 
 
 public class LegionVisitsRewardsUICell : MonoBehaviour

@@ -1,9 +1,4 @@
 using UnityEngine;
-using Com.Game.Module;
-using Com.Game;
-using Com.Game.Manager;
-using Com.Game.Data;
-using Com.Game.Utils;
 
 
 /// <summary>

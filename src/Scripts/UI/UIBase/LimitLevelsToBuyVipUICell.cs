@@ -1,8 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Com.Game.Data;
-using Com.Game.Manager;
-using Com.Game;
 public class LimitLevelsToBuyVipUICellData
 {
     public Dictionary<int, int> dicRewardList;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Com.Game;
-using Com.Game.Data;
 
 /// <summary>
 /// 等级限时购买界面子Item的物品子Item

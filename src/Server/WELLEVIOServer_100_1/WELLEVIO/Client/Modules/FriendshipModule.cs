@@ -1,6 +1,4 @@
 using System.Collections.Generic;  
-using cn.sharesdk.unity3d;
-using LitJson;
 
 
 public class FriendshipFlag

@@ -1,6 +1,5 @@
 using System.Xml;
 using UnityEngine;
-using ProtobufProtocol;
 /// <summary>
 /// 摄像机效果单元
 /// </summary>

@@ -1,9 +1,5 @@
 using ClientSystem;
-using Module;
-using ProtoObject;
 using UnityEngine;
-using Module.Log;
-using StaticData;
 
 public class OfficialEventsDrawPayUI : BaseUI
 {

@@ -1,0 +1,114 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+/*
+    界面基类：UIManager 打开时依次调用 OnLoad、SetUI、OnLoadData，关闭时调用 OnRelease
+*/
+public class BaseUI : MonoBehaviour
+{
+    public string UIName { get; internal set; }
+    protected TopUIType topUIType;
+    protected List<UIButton> ButtonDictionary = new List<UIButton>();
+
+    public AppFacade appFacade
+    {
+        get { return AppFacade.GetInstance(); }
+    }
+
+    public UIManager UIManager
+    {
+        get { return UIManager.Instance; }
+    }
+
+    protected GameFacade _gameFacade
+    {
+        get { return GameFacade.Instance; }
+    }
+
+    protected GameMain _gameMain
+    {
+        get { return GameMain.Instance; }
+    }
+
+    internal void RegisterButton(UIButton button)
+    {
+        if (button != null && !ButtonDictionary.Contains(button))
+            ButtonDictionary.Add(button);
+    }
+
+    internal void Open(object[] uiParams)
+    {
+        OnLoad();
+        SetUI(uiParams);
+        OnLoadData();
+        OnPlayOpenUIAudio();
+        OnPlayOpenUIEffectAudio();
+    }
+
+    internal void Refresh(object[] uiParams)
+    {
+        SetUI(uiParams);
+    }
+
+    internal void Close()
+    {
+        OnRelease();
+        OnPlayCloseUIAudio();
+        Destroy(gameObject);
+    }
+
+    void Start()
+    {
+        OnStart();
+    }
+
+    void Update()
+    {
+        OnUpdate(Time.deltaTime);
+    }
+
+    void OnDestroy()
+    {
+        OnDoDestroy();
+    }
+
+    protected virtual void OnLoad()
+    {
+    }
+
+    protected virtual void SetUI(params object[] uiParams)
+    {
+    }
+
+    protected virtual void OnLoadData()
+    {
+    }
+
+    protected virtual void OnStart()
+    {
+    }
+
+    protected virtual void OnUpdate(float deltaTime)
+    {
+    }
+
+    protected virtual void OnRelease()
+    {
+    }
+
+    protected virtual void OnDoDestroy()
+    {
+    }
+
+    protected virtual void OnPlayOpenUIAudio()
+    {
+    }
+
+    protected virtual void OnPlayCloseUIAudio()
+    {
+    }
+
+    protected virtual void OnPlayOpenUIEffectAudio()
+    {
+    }
+}

@@ -1,0 +1,54 @@
+/*
+    界面、消息、模块的名字
+*/
+public enum EnumUIType
+{
+    None = 0,
+    ActivityGrowUpUI, ArenaRankInfo, ArenaUI, BagUI, BatchExchangeItemUI, BuyUI_CallBack, ChallengeUI, ConsumeGiftUI,
+    CoopGoddessWishingTowerRankUI, CoopGoddessWishingTowerUI, CoopItemExchangeUI, CoopMercenaryUI, CoopNeedChipUI, CoopNormalUI,
+    CoopTaskTurntableUI, CoopTreasureUI, DragonPoolUI, DropwayShow, EliteFubenUI, EquipCompound, EquipRefine,
+    EquipUI_EquipForQiangHua, EquipUI_HeroEquip, EquipUI_MyEquip, EquipUpgrade, ExchangeBuyConfirmUI, ExchangeMergeScene,
+    ExchangeShop, ExchangeUIRMB, FreeBuyUI, GreatSoldierUI, HeroAdvanceSuccessUI, HeroEquipDropUI, HeroUIManager, LevelGiftUI,
+    LoginGiftUI, MainlineFuBenUI, MonthlyCardUI, OnlineGiftUI, PayGiftsUI, RefinePrivew, SignInUI, SnatchUI, StarSell,
+    TimeLimitGodUI, TimeLimitSecretStore,
+}
+
+public enum UIViewType
+{
+    EquipInfoUI,
+    EquipRinseUI,
+}
+
+public enum TopUIType
+{
+    None,
+    HidePre,
+}
+
+public enum EnumSceneNotifyType
+{
+    None,
+}
+
+public enum EnumSpriteNotifyType
+{
+    None,
+}
+
+public class NotifyTypes
+{
+    public const string CloseUI = "CloseUI";
+    public const string CommonCloseUI = "CommonCloseUI";
+}
+
+public class CommandName
+{
+}
+
+public class ManagerName
+{
+    public const string Bag = "Bag";
+    public const string Equips = "Equips";
+    public const string Hero = "Hero";
+    public const string Role = "Role";
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+
+/*
+    网络：唯一的客户端。请求交给服务器，回复在下一帧送回
+*/
+public class NetworkService
+{
+    private static NetworkService instance;
+    private GameServer server;
+    private List<System.Action> answers = new List<System.Action>();
+
+    public static NetworkService Instance
+    {
+        get { return instance ?? (instance = new NetworkService()); }
+    }
+
+    public GameServer Server
+    {
+        get { return server; }
+    }
+
+    public void Connect(GameServer server)
+    {
+        this.server = server;
+        answers.Clear();
+    }
+
+    public void Request(string cmd, Dictionary<string, object> body, Action<Dictionary<string, object>> onAnswer)
+    {
+        Dictionary<string, object> answer = server.Handle(cmd, body);
+        answers.Add(() =>
+        {
+            if (onAnswer != null)
+                onAnswer(answer);
+        });
+    }
+
+    public void Update()
+    {
+        List<System.Action> ready = answers;
+        answers = new List<System.Action>();
+        foreach (System.Action deliver in ready)
+            deliver();
+    }
+}

@@ -1,0 +1,103 @@
+// Stand-in for the NGUI widget library: widgets hold what they show (text, sprite name, value), nothing is drawn.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIWidget : MonoBehaviour
+{
+    public Color color = Color.white;
+    public int depth;
+    public float alpha { get { return color.a; } set { color.a = value; } }
+    public void MakePixelPerfect() { }
+    public enum Pivot { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
+}
+
+public class UILabel : UIWidget
+{
+    public string text = "";
+}
+
+public class UISprite : UIWidget
+{
+    public string spriteName = "";
+}
+
+public class UITexture : UIWidget
+{
+}
+
+public class UIButton : MonoBehaviour
+{
+    public bool isEnabled = true;
+    public ButtonEventHandler onClick;
+
+    void OnClick()
+    {
+        if (isEnabled && onClick != null)
+            onClick(ButtonScript.Get(gameObject), null, null, null);
+    }
+}
+
+public class UICheckbox : MonoBehaviour
+{
+    bool isChecked;
+    public ButtonEventHandler clickHandler;
+    public ButtonEventHandler callBackFuncBool;
+
+    public bool value { get { return isChecked; } set { isChecked = value; } }
+    public bool isChecked_ { get { return isChecked; } }
+
+    public void SetSelected(bool selected) { isChecked = selected; }
+
+    void OnClick()
+    {
+        isChecked = !isChecked;
+        if (clickHandler != null) clickHandler(ButtonScript.Get(gameObject), isChecked, null, null);
+        if (callBackFuncBool != null) callBackFuncBool(ButtonScript.Get(gameObject), isChecked, null, null);
+    }
+}
+
+public class UIPanel : UIWidget
+{
+}
+
+public class UIDraggablePanel : MonoBehaviour
+{
+    public void ResetPosition() { }
+}
+
+public class UIInput : MonoBehaviour
+{
+    public string text = "";
+    public string value { get { return text; } set { text = value; } }
+}
+
+public class UISlider : MonoBehaviour
+{
+    public float sliderValue;
+    public float value { get { return sliderValue; } set { sliderValue = value; } }
+}
+
+public class UIGrid : MonoBehaviour
+{
+    public void Reposition() { }
+}
+
+public class UITable : MonoBehaviour
+{
+    public void Reposition() { }
+}
+
+public class UITweener : MonoBehaviour
+{
+}
+
+public static class NGUITools
+{
+    public static GameObject AddChild(GameObject parent, GameObject prefab)
+    {
+        GameObject go = (GameObject)UnityEngine.Object.Instantiate(prefab);
+        go.transform.parent = parent.transform;
+        return go;
+    }
+}

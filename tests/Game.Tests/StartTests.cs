@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class StartTests
+{
+    [Fact]
+    public void StartRegistersModulesLogsInAndEntersMainScene()
+    {
+        GameMain main = Game.Start();
+        Assert.IsType<MainScene>(main.CurrentScene);
+        Assert.NotNull(ModuleManager.Instance.FindModule<HeroModule>());
+        Assert.Same(ModuleManager.Instance.FindModule<BagModule>(), AppFacade.GetInstance().GetManager<BagModule>(ManagerName.Bag));
+        Assert.Equal("login", NetworkService.Instance.Server.Received.First().Key);
+    }
+
+    [Fact]
+    public void EveryScreenOpensAndCloses()
+    {
+        Game.Start();
+        List<Type> screens = typeof(GameMain).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(BaseUI)) && !t.IsAbstract).ToList();
+        Assert.True(screens.Count > 50);
+        foreach (Type screen in screens)
+        {
+            BaseUI ui = UIManager.Instance.OpenUI(screen.Name);
+            Assert.True(UIManager.Instance.IsOpen(screen.Name), screen.Name);
+            Game.Frames(1);
+            UIManager.Instance.CloseUI(screen.Name);
+            Game.Frames(1);
+            Assert.False(UIManager.Instance.IsOpen(screen.Name));
+            Assert.True(ui == null, screen.Name + " destroyed");
+        }
+        Assert.Null(UIManager.Instance.OpenUI("NoSuchScreen"));
+    }
+
+    [Fact]
+    public void ClickRunsTheRegisteredHandler()
+    {
+        Game.Start();
+        ClickScreen ui = (ClickScreen)UIManager.Instance.OpenUI("ClickScreen");
+        Game.Click("ClickScreen/button_Ok");
+        Assert.Equal("ok", ui.clicked);
+        UIManager.Instance.CloseUI("ClickScreen");
+    }
+}
+
+/// <summary>A screen that registers its button in OnLoad, as the game's screens do.</summary>
+public class ClickScreen : BaseUI
+{
+    public UIButton button_Ok;
+    public string clicked;
+
+    protected override void OnLoad()
+    {
+        UITools.RigisterButtonEventHandler(this, button_Ok, ButtonOnClick_Ok, "ok", null);
+    }
+
+    void ButtonOnClick_Ok(ButtonScript obj, object args, object param1, object param2)
+    {
+        clicked = (string)param1;
+    }
+}
