@@ -15,6 +15,7 @@ public class GameMain : MonoBehaviour
     void Awake()
     {
         Instance = this;
+        PrototypeManager.Instance.Load();
         UIManager manager = UIManager.Instance;
         foreach (Type type in typeof(GameMain).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(BaseObject)) && !t.IsAbstract).OrderBy(t => t.Name))
         {

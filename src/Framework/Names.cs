@@ -43,6 +43,7 @@ public class NotifyTypes
 
 public class CommandName
 {
+    public const string SHOW_FLYTIPS = "SHOW_FLYTIPS";
 }
 
 public class ManagerName

@@ -27,6 +27,7 @@ public class UIManager
             if (IsScreen(name))
                 AppFacade.GetInstance().RegisterUINotification(name, n => OpenUI(n.Name, n.Body));
         }
+        AppFacade.GetInstance().RegisterUINotification(CommandName.SHOW_FLYTIPS, n => MessageTipsUI.ShowTips((string)((object[])n.Body)[0]));
         AppFacade.GetInstance().RegisterUINotification(NotifyTypes.CommonCloseUI, n => CloseUI(((object[])n.Body)[0].ToString()));
     }
 

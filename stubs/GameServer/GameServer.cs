@@ -21,10 +21,17 @@ public partial class GameServer
     {
         State = (Dictionary<string, object>)Convert(JsonDocument.Parse(File.ReadAllText(playerFile ?? DefaultPlayerFile)).RootElement);
         handlers["login"] = req => State.ToDictionary(p => p.Key, p => p.Value);
-        Register();
+        // each area's file adds its handlers in a method named Register…
+        foreach (System.Reflection.MethodInfo m in GetType().GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            if (m.Name.StartsWith("Register") && m.GetParameters().Length == 0)
+                m.Invoke(this, null);
     }
 
-    partial void Register();
+    /// <summary>Adds the handler of one request command.</summary>
+    protected void On(string cmd, Func<Dictionary<string, object>, Dictionary<string, object>> handler)
+    {
+        handlers[cmd] = handler;
+    }
 
     /// <summary>Answers one request; an unknown command gets an error result.</summary>
     public Dictionary<string, object> Handle(string cmd, Dictionary<string, object> body)
