@@ -67,27 +67,24 @@ public interface IGuideEffect
 }
 
 /*
-    场景中触发器的临时存储
+    场景中触发器的临时存储：触发器得到场景和编号时登记
 */
 public static class TempStorage
 {
-    private static Dictionary<BaseScene, Dictionary<int, List<ITrigger>>> triggers = new Dictionary<BaseScene, Dictionary<int, List<ITrigger>>>();
+    private static Dictionary<ITrigger, KeyValuePair<BaseScene, int>> triggers = new Dictionary<ITrigger, KeyValuePair<BaseScene, int>>();
 
-    public static void AddTrigger(BaseScene scene, int triggerID, ITrigger trigger)
+    public static void SetTrigger(ITrigger trigger, BaseScene scene, int triggerID)
     {
-        if (!triggers.ContainsKey(scene))
-            triggers[scene] = new Dictionary<int, List<ITrigger>>();
-        if (!triggers[scene].ContainsKey(triggerID))
-            triggers[scene][triggerID] = new List<ITrigger>();
-        triggers[scene][triggerID].Add(trigger);
+        triggers[trigger] = new KeyValuePair<BaseScene, int>(scene, triggerID);
     }
 
     public static List<ITrigger> GetTrigger(BaseScene scene, int triggerID)
     {
-        List<ITrigger> list = null;
-        if (scene != null && triggers.ContainsKey(scene))
-            triggers[scene].TryGetValue(triggerID, out list);
-        return list != null ? new List<ITrigger>(list) : new List<ITrigger>();
+        List<ITrigger> list = new List<ITrigger>();
+        foreach (KeyValuePair<ITrigger, KeyValuePair<BaseScene, int>> pair in triggers)
+            if (pair.Value.Key == scene && pair.Value.Value == triggerID)
+                list.Add(pair.Key);
+        return list;
     }
 }
 

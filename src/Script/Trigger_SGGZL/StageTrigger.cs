@@ -103,6 +103,7 @@ public class StageTrigger : ITrigger
         set
         {
             this.currentScene = value;
+            TempStorage.SetTrigger(this, currentScene, id);
         }
     }
 
@@ -124,6 +125,7 @@ public class StageTrigger : ITrigger
         set
         {
             this.id = value;
+            TempStorage.SetTrigger(this, currentScene, id);
         }
     }
 

@@ -79,5 +79,6 @@ public class EffectUnit : Action, IUpdate
 
     public virtual void ChangeScene(BaseScene scene)
     { 
+        this.scene = scene;
     }
 }
