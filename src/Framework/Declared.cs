@@ -12,7 +12,6 @@ public class ChatModule : BaseObject { }
 public class DestinyModule : BaseObject { }
 public class EmailModule : BaseObject { }
 public class EquipsModule : BaseObject { }
-public class OfficialEventsModule : BaseObject { }
 public class OfficialFestivalModule : BaseObject { }
 public class PVEModule : BaseObject { }
 
@@ -48,7 +47,6 @@ public class ActivePrototype : BasePrototype { }
 public class QuestPrototype : BasePrototype { }
 public class RewardCenterPrototype : BasePrototype { }
 public class SkillPrototype : BasePrototype { }
-public class SpringChargePrototype : BasePrototype { }
 public class TalentPrototype : BasePrototype { }
 public class TalismanComposePrototype : BasePrototype { }
 public class TowerPrototype : BasePrototype { }

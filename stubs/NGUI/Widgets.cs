@@ -28,7 +28,8 @@ public class UITexture : UIWidget
 
 public class UIButton : MonoBehaviour
 {
-    public bool isEnabled = true;
+    bool isEnabledValue = true;
+    public bool isEnabled { get { return enabled && isEnabledValue; } set { isEnabledValue = value; } }
     public ButtonEventHandler onClick;
 
     void OnClick()
@@ -64,6 +65,7 @@ public class UIPanel : UIWidget
 public class UIDraggablePanel : MonoBehaviour
 {
     public void ResetPosition() { }
+    public void RestrictWithinBounds(bool instant, bool horizontal, bool vertical) { }
 }
 
 public class UIInput : MonoBehaviour

@@ -105,6 +105,8 @@ public static class Program
         string line = new string(' ', depth * 2) + go.name + (go.activeSelf ? "" : " (inactive)");
         UILabel label = go.GetComponent<UILabel>();
         if (label != null) line += " label=\"" + label.text + "\"";
+        TextMesh mesh = go.GetComponent<TextMesh>();
+        if (mesh != null) line += " text=\"" + mesh.text + "\"";
         UISprite sprite = go.GetComponent<UISprite>();
         if (sprite != null && sprite.spriteName != "") line += " sprite=" + sprite.spriteName;
         UICheckbox box = go.GetComponent<UICheckbox>();

@@ -8,6 +8,7 @@ namespace UnityEngine
     public class Camera : Behaviour { }
     public class Animation : Behaviour { }
     public class ParticleSystem : Component { }
+    public class TextMesh : Component { public string text = ""; }
     public class AsyncOperation : YieldInstruction { }
     public enum CameraClearFlags { Skybox = 1, Color = 2, Depth = 3, Nothing = 4 }
     public enum WrapMode { Default = 0, Once = 1, Loop = 2, PingPong = 4, ClampForever = 8 }

@@ -31,6 +31,17 @@ public class ChargeActivePrototype : BasePrototype
 		private set { spriteName = value; }
 	}
 	
+	//图标
+	public string ICON
+	{
+		get { return SpriteName; }
+	}
+
+	//剩余时间（秒），剩余抽奖次数，活动数据（OfficialEventsPayRewardData）：由服务器数据填入
+	public long lastTime;
+	public int times;
+	public object chargeActiveData;
+	
 	protected override void OnLoadData (XmlNode data)
 	{
 	}

@@ -2,6 +2,9 @@ using System.Collections.Generic;
 
 public class ShopModule : BaseObject, ILoadServerSourceData
 {
+	//商店的充值页签
+	public const int Subtype_Recharge = 1;
+
 	public Dictionary<EnumBuyHeroType, BuyHeroItemData> dicBuyHeroData;
 	public int cdTimeheroMiddleCountDownId;
 	public int cdTimeheroHighCountDownId;

@@ -19,14 +19,14 @@ public class OfficialFestivalChongZhiItem : MonoBehaviour
 	{
 		set
 		{
-		    
+		    itemInfo = value;
 		}
 	}
 	
 	// Use this for initialization
 	void Start () 
 	{
-	    
+	    BtnGet.onClick += BtnGet_Click;
 	}
 	
 	private void BtnGet_Click(ButtonScript obj, object args, object param1, object param2)

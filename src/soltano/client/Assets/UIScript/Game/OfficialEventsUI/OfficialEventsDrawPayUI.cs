@@ -38,6 +38,7 @@ public class OfficialEventsDrawPayUI : BaseUI
         Button_ChongZhi.onClick += ButtonOnClick_Recharge;
         Button_ChouJiang.onClick += ButtonOnClick_ChouJiang;
         Button_LingQu.onClick += ButtonOnClick_LingQu;
+        appFacade.RegisterUINotification(NotificationNames.UI_FRESH_PAY_REWARD, FreshPayReward);
 
         Checkbox_01.transform.FindChild("Label").GetComponent<TextMesh>().text = WordData.GetWordStringByKey(SettingUIProtocol.RT_USUAL);
         Checkbox_02.transform.FindChild("Label").GetComponent<TextMesh>().text = WordData.GetWordStringByKey(SettingUIProtocol.RT_EXTRA);
@@ -68,6 +69,7 @@ public class OfficialEventsDrawPayUI : BaseUI
         Button_ChongZhi.onClick -= ButtonOnClick_Recharge;
         Button_ChouJiang.onClick -= ButtonOnClick_ChouJiang;
         Button_LingQu.onClick -= ButtonOnClick_LingQu;
+        appFacade.RemoveUINotification(NotificationNames.UI_FRESH_PAY_REWARD, FreshPayReward);
     }
 
     protected override void OnUpdate(float deltaTime)
@@ -142,6 +144,7 @@ public class OfficialEventsDrawPayUI : BaseUI
         {
             Button_ChongZhi.CustomActive(true);
             Button_ChouJiang.CustomActive(true);
+            Button_ChouJiang.enabled = true;
             Button_LingQu.CustomActive(false);
             Button_YiLingQu.CustomActive(false);
             Button_BuKeLingQu.CustomActive(false);
@@ -150,7 +153,7 @@ public class OfficialEventsDrawPayUI : BaseUI
             {
                 ItemData itemData = TableManager.Instance.GetItem(officialEventsPayRewardData.needItemId);
                 if (itemData != null)
-                    Label_RMB.text = TR.Value("OfficialEvsActi_PayRedItem",itemData.Name, officialEventsPayRewardData.needItemCount);
+                    Label_RMB.text += TR.Value("OfficialEvsActi_PayRedItem",itemData.Name, officialEventsPayRewardData.needItemCount);
             }
         }
         else
@@ -160,9 +163,9 @@ public class OfficialEventsDrawPayUI : BaseUI
             if (Label_RMB != null)
             {
                 if (officialEventsPayRewardData.RMB != 0)
-                    Label_RMB.text = TR.Value("OfficialEvsActi_PayRedRMB",officialEventsPayRewardData.RMB);
+                    Label_RMB.text += TR.Value("OfficialEvsActi_PayRedRMB",officialEventsPayRewardData.RMB);
                 else
-                    Label_RMB.text = TR.Value("OfficialEvsActi_PayRedRMB2");
+                    Label_RMB.text += TR.Value("OfficialEvsActi_PayRedRMB2");
             }
 
             if (officialEventsPayRewardData.rewardState == 0)

@@ -69,6 +69,12 @@ public class ItemData
 		protected set;
 	}
 
+	public string Name
+	{
+		get;
+		set;
+	}
+
 	public ItemData()
 	{
 	}
