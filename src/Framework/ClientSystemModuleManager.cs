@@ -1,7 +1,7 @@
 namespace ClientSystem
 {
     /*
-        客户端系统入口：模块查找交给全局 ModuleManager，切换系统页签发消息
+        客户端系统入口：切换系统页签，经唯一的消息中心发出（模块查找用全局 ModuleManager）
     */
     public class ModuleManager
     {
@@ -10,11 +10,6 @@ namespace ClientSystem
         public static ModuleManager Instance
         {
             get { return instance ?? (instance = new ModuleManager()); }
-        }
-
-        public T FindModule<T>() where T : BaseObject
-        {
-            return global::ModuleManager.Instance.FindModule<T>();
         }
 
         //打开某个系统并选中其页签
