@@ -49,4 +49,5 @@ public enum EnumBaseProperties
 	//免战符PropId
 	MammonTokenProps = 1000127,   //聚宝符
 	AvoidWarTokenProps = 1000128, //免战符
+	GiftGold = 100062, //礼金
 }

@@ -41,4 +41,22 @@ public enum EnumNoticeUI
     Notice_FreeBuyGeneral = 37, //限时补偿--免费招将
     Notice_VipGift = 38,        //Vip礼包
 	Notice_None,
+	//界面红点（按界面命名）
+	BagUI, BagTipUI, GreatSoldierProNotice, ArenaUI, ArenaRankInfo,
+	CoopMercenaryAddUI, CoopNeedChipUI, CoopItemExchangeUI, CoopNormalUI, CoopTreasureUI, CoopMercenaryUI, CoopSpiritUI,
+	CoopTaskTurntableUI, CoopGoddessWishingTowerUI, CoopGoddessWishingTowerRankUI,
+	ExchangeUIRMB, ExchangeShop, RefineNoticeRefine, EquipNoticeCompose, ChallengeUI, MainlineFuBenUI,
+	TimeLimitSecretStore, ActivityGrowUp, ActivityNames, ActivityMaterial, ActivityRefinery,
+	//与上面同一个红点
+	EquipUI = Notice_Equip,
+	GreatSoldierUI = Notice_GreatSoldier,
+	EliteFubenUI = Notice_PveElite,
+	OnlineGiftUI = Notice_OnLineGift,
+	LoginGiftUI = Notice_LoginGift,
+	LevelGiftUI = Notice_LevelGift,
+	SignInUI = Notice_SignIn,
+	PayGiftsUI = Notice_PayGifts,
+	ConsumeGiftUI = Notice_ConsumeGifts,
+	TimeLimitGodUI = Notice_TimeLimitGod,
+	FreeBuyUI = Notice_FreeBuyGeneral,
 }

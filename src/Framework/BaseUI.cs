@@ -30,6 +30,37 @@ public class BaseUI : MonoBehaviour
         get { return GameMain.Instance; }
     }
 
+    protected DataManager _dataManager
+    {
+        get { return DataManager.Instance; }
+    }
+
+    /// <summary>
+    /// 飘字提示
+    /// </summary>
+    protected void AppendTextCommand(string text)
+    {
+        MessageTipsUI.ShowTips(text);
+    }
+
+    /// <summary>
+    /// 带确定按钮的提示框
+    /// </summary>
+    protected MessageTipsUI TipMessageBox(string text, ButtonEventHandler yes)
+    {
+        MessageTipsUI.ShowBox(text, yes, null, true);
+        return UIManager.GetUI<MessageTipsUI>();
+    }
+
+    /// <summary>
+    /// 界面流程完成：关闭界面，再执行回调
+    /// </summary>
+    protected void PostOnComplate(System.Action onComplate)
+    {
+        UIManager.CloseUI(UIName);
+        onComplate();
+    }
+
     internal void RegisterButton(UIButton button)
     {
         if (button != null && !ButtonDictionary.Contains(button))

@@ -12,7 +12,6 @@ public class ChatModule : BaseObject { }
 public class DestinyModule : BaseObject { }
 public class EmailModule : BaseObject { }
 public class EquipsModule : BaseObject { }
-public class OfficialEventsModule : BaseObject { }
 public class OfficialFestivalModule : BaseObject { }
 public class PVEModule : BaseObject { }
 
@@ -58,7 +57,7 @@ public class VIPPackagePrototype : BasePrototype { }
 public class VIPPricePrototype : BasePrototype { }
 public class VIPPrototype : BasePrototype { }
 
-public enum EnumOfficialEventsType { None }
+public enum EnumOfficialEventsType { None, Exchange }
 public enum EnumOfficialFestivalType { None }
 public enum EnumServerInfoStatus { None }
 public enum EnumShopUIListType { None }

@@ -17,6 +17,7 @@ public class GameMain : MonoBehaviour
         Instance = this;
         PrototypeManager.Instance.Load();
         UIManager manager = UIManager.Instance;
+        AppFacade.GetInstance().RegisterUINotification(NotifyTypes.CloseUI, UINoticeCentre.Instance.OnCloseUI);
         foreach (Type type in typeof(GameMain).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(BaseObject)) && !t.IsAbstract).OrderBy(t => t.Name))
         {
             string key = type.Name.EndsWith("Module") ? type.Name.Substring(0, type.Name.Length - "Module".Length) : type.Name;
@@ -51,6 +52,13 @@ public class GameMain : MonoBehaviour
         CurrentScene = scene;
         scene.Load();
         Debug.Log("scene: " + scene.GetType().Name);
+    }
+
+    /// <summary>
+    /// 提示框的确定：礼包所在的建筑（主城还没有这个建筑）
+    /// </summary>
+    public void ShowStoryBuilding(ButtonScript obj, object args, object param1, object param2)
+    {
     }
 
     void Update()

@@ -8,6 +8,7 @@ public class MessageTipsUI : BaseUI
     public UILabel label_Text;
     public UIButton button_Yes;
     public UIButton button_No;
+    public EnumLayer Layer;
 
     private ButtonEventHandler yesHandler;
     private ButtonEventHandler noHandler;

@@ -9,7 +9,7 @@ public enum EnumUIType
     CoopTaskTurntableUI, CoopTreasureUI, DragonPoolUI, DropwayShow, EliteFubenUI, EquipCompound, EquipRefine,
     EquipUI_EquipForQiangHua, EquipUI_HeroEquip, EquipUI_MyEquip, EquipUpgrade, ExchangeBuyConfirmUI, ExchangeMergeScene,
     ExchangeShop, ExchangeUIRMB, FreeBuyUI, GreatSoldierUI, HeroAdvanceSuccessUI, HeroEquipDropUI, HeroUIManager, LevelGiftUI,
-    LoginGiftUI, MainlineFuBenUI, MonthlyCardUI, OnlineGiftUI, PayGiftsUI, RefinePrivew, SignInUI, SnatchUI, StarSell,
+    LoginGiftUI, MainlineFuBenUI, MonthlyCardUI, OfficialEventsExchangeUI, OnlineGiftUI, PayGiftsUI, RefinePrivew, SignInUI, SnatchUI, StarSell,
     TimeLimitGodUI, TimeLimitSecretStore,
 }
 
@@ -39,6 +39,27 @@ public class NotifyTypes
 {
     public const string CloseUI = "CloseUI";
     public const string CommonCloseUI = "CommonCloseUI";
+    public const string NoticeRefresh = "NoticeRefresh";
+}
+
+public class MediatorName
+{
+    public const string GuildStoreMediator = "GuildStoreMediator";
+}
+
+public enum MessageId
+{
+    SBuyStoreCommand,
+}
+
+public enum UI_RESPONSE_URGENCY_LEVEL
+{
+    UI_RESPONSE_URGENCY_LEVEL_UNBLOCK,
+}
+
+public enum EnumLayer
+{
+    LayerHero,
 }
 
 public class CommandName

@@ -31,6 +31,11 @@ public class UIManager
         AppFacade.GetInstance().RegisterUINotification(NotifyTypes.CommonCloseUI, n => CloseUI(((object[])n.Body)[0].ToString()));
     }
 
+    public RequestEventHandler EventHandler
+    {
+        get { return RequestEventHandler.Instance; }
+    }
+
     public static bool IsScreen(string name)
     {
         Type type = Layout.FindType(name);

@@ -160,7 +160,7 @@ public class PlayerModule : BaseObject, ILoadServerSourceData
 
 	public void LoadServerSource(Dictionary<string, object> jsonData)
 	{
-		
+		LoadPlayerWalletEntity(jsonData);
 	}
 
 	public void ResetServerSource()
@@ -175,7 +175,14 @@ public class PlayerModule : BaseObject, ILoadServerSourceData
 	
 	public void LoadPlayerWalletEntity(Dictionary<string, object> jd)
 	{
-		
+		DataPlayer player = DataManager.Instance.CurDataPlayer;
+		object value;
+		if (jd.TryGetValue("gold", out value))
+			player.Gold = System.Convert.ToInt32(value);
+		if (jd.TryGetValue("giftGold", out value))
+			player.GiftGold = System.Convert.ToInt32(value);
+		if (jd.TryGetValue("giftPack", out value))
+			player.GiftPack.Load((object[])value);
 	}
 	
 	public void LoadPlayerStatusEntityData(Dictionary<string, object> jd)

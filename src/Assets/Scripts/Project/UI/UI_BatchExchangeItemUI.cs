@@ -44,8 +44,12 @@ public class BatchExchangeItemUI:BaseUI
 
     protected override void OnLoad()
     {
-
-
+        UITools.RigisterButtonEventHandler(this, button_Confire, ButtonOnClick_Confire, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Cancel, ButtonOnClick_Cancel, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Add, ButtonOnClick_Add, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Sub, ButtonOnClick_Sub, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Add10, ButtonOnClick_Add10, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Sub10, ButtonOnClick_Sub10, null, null);
     }
 
     //id 物品id name 物品名字 hasCount 玩家拥有数量 allCount 可以购买的总数下 count 卖出价钱 

@@ -68,4 +68,19 @@ public class PrototypeManager : ILoad
     public void LoadConfigData(int minTableId,int maxTableId)
     {
     }
+
+    /// <summary>
+    /// 礼包配表
+    /// </summary>
+    public static Dictionary<int, GiftPackPrototype> GiftPack
+    {
+        get
+        {
+            Dictionary<int, GiftPackPrototype> table = new Dictionary<int, GiftPackPrototype>();
+            foreach (BasePrototype prototype in Instance.dicAllPrototypeData.Values)
+                if (prototype is GiftPackPrototype)
+                    table[prototype.PrototypeId] = (GiftPackPrototype)prototype;
+            return table;
+        }
+    }
 }
