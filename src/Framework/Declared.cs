@@ -78,5 +78,4 @@ public class ArenaUI : BaseUI { }
 public class UIScalEffect : BaseUI { }
 public class BattleEffectUI : MonoBehaviour { }
 public class PetControlAddCell : MonoBehaviour { }
-public class PlayFrameAnimation : MonoBehaviour { }
 public class TreeBattleCellUI : MonoBehaviour { }

@@ -67,6 +67,11 @@ public class CommandName
     public const string SHOW_FLYTIPS = "SHOW_FLYTIPS";
 }
 
+public class ModuleName
+{
+    public const string HeroModule = "HeroModule";
+}
+
 public class ManagerName
 {
     public const string Bag = "Bag";

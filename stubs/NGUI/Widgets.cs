@@ -90,6 +90,33 @@ public class UITable : MonoBehaviour
 
 public class UITweener : MonoBehaviour
 {
+    public enum Method { Linear }
+    public enum Style { Once }
+    public delegate void OnFinished(UITweener tween);
+
+    public Method method;
+    public Style style;
+    public float delay;
+    public float duration = 1f;
+    public Vector3 from;
+    public Vector3 to;
+    public OnFinished onFinished;
+    public GameObject eventReceiver;
+    public string callWhenFinished;
+    float time;
+
+    // moves the object from 'from' to 'to' over the duration, then tells onFinished and the event receiver
+    void Update()
+    {
+        time += Time.deltaTime;
+        float factor = duration > 0f ? Mathf.Clamp01((time - delay) / duration) : (time >= delay ? 1f : 0f);
+        if (time < delay) return;
+        transform.localPosition = from + (to - from) * factor;
+        if (factor < 1f) return;
+        enabled = false;
+        if (onFinished != null) onFinished(this);
+        if (eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished)) eventReceiver.SendMessage(callWhenFinished, this);
+    }
 }
 
 public static class NGUITools

@@ -64,6 +64,12 @@ namespace UnityEngine
         public static int frameCount;
     }
 
+    public static class Random
+    {
+        static readonly System.Random random = new System.Random();
+        public static float value { get { return (float)random.NextDouble(); } }
+    }
+
     public static class Mathf
     {
         public static int Max(int a, int b) { return Math.Max(a, b); }

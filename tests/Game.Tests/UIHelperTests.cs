@@ -32,6 +32,28 @@ public class UIHelperTests
     }
 
     [Fact]
+    public void SnatchAnimationPlaysAndItsCollisionsFinishTheScreen()
+    {
+        Game.Start();
+        SnatchEffectUI ui = (SnatchEffectUI)UIManager.Instance.OpenUI("SnatchEffectUI");
+        Assert.True(ui.playFrameAnimation.IsPlaying);
+        Assert.Equal("SFX0043", AudioManager.Instance.LastUIAudio);
+        Assert.Equal(new Vector3(0.5519674f, 0.06877147f - 105 * 0.005f, 20.54052f), ui.transform.localPosition);
+
+        // the prefab's tweeners call these when they finish, as NGUI does
+        ui.gameObject.SendMessage("collisionEffect_Man", null);
+        Assert.Equal(new Vector3(330f, 0f, -6f), ui.sprite_Right.transform.localPosition);
+        Assert.Equal(Vector3.one, ui.sprite_Right.transform.localScale);
+        ui.gameObject.SendMessage("collisionEffectOne_Man", null);
+        Game.Frames(2);
+        float x = ui.sprite_Left.transform.localPosition.x;
+        Assert.True(x == -120f || x == -428f);
+        Assert.Equal(new Vector3(489f, 0f, -8f), ui.sprite_Right.transform.localPosition);
+        Assert.Equal("SFX0280", AudioManager.Instance.LastUIAudio);
+        Assert.False(UIManager.Instance.IsOpen("SnatchEffectUI"));
+    }
+
+    [Fact]
     public void IPadAdapterIsAddedToTheObject()
     {
         GameObject go = new GameObject("panel");
