@@ -56,7 +56,7 @@ public class VIPPackagePrototype : BasePrototype { }
 public class VIPPricePrototype : BasePrototype { }
 public class VIPPrototype : BasePrototype { }
 
-public enum EnumOfficialEventsType { None }
+public enum EnumOfficialEventsType { None, Exchange }
 public enum EnumOfficialFestivalType { None }
 public enum EnumServerInfoStatus { None }
 public enum EnumShopUIListType { None }
@@ -77,5 +77,4 @@ public class ArenaUI : BaseUI { }
 public class UIScalEffect : BaseUI { }
 public class BattleEffectUI : MonoBehaviour { }
 public class PetControlAddCell : MonoBehaviour { }
-public class PlayFrameAnimation : MonoBehaviour { }
 public class TreeBattleCellUI : MonoBehaviour { }

@@ -7,6 +7,10 @@ using System.Collections.Generic;
 public class OfficialEventsModule : BaseObject, ILoadServerSourceData
 {
     public Dictionary<CS_ACTIVE_FLAG, ChargeActivePrototype> dicChargeActiveData = new Dictionary<CS_ACTIVE_FLAG, ChargeActivePrototype>();
+    /// <summary>
+    /// 每类活动下的活动事件
+    /// </summary>
+    public Dictionary<EnumOfficialEventsType, List<EnumOfficialEventType>> officialEventSorted = new Dictionary<EnumOfficialEventsType, List<EnumOfficialEventType>>();
 
     public void LoadServerSource(Dictionary<string, object> jsonData)
     {
