@@ -30,6 +30,15 @@ public class BaseUI : MonoBehaviour
         get { return GameMain.Instance; }
     }
 
+    protected DataManager _dataManager
+    {
+        get { return DataManager.Instance; }
+    }
+
+    //打开界面时的音效
+    protected string _uiAudio;
+    protected string _uiEffectAudio;
+
     internal void RegisterButton(UIButton button)
     {
         if (button != null && !ButtonDictionary.Contains(button))

@@ -14,7 +14,6 @@ public class EmailModule : BaseObject { }
 public class EquipsModule : BaseObject { }
 public class OfficialEventsModule : BaseObject { }
 public class OfficialFestivalModule : BaseObject { }
-public class PVEModule : BaseObject { }
 
 public class AchievementInfo { }
 public class EmailData { }
@@ -45,6 +44,7 @@ public interface IDynamicProperty { }
 public delegate void SceneRenderMoveComplete();
 
 public class ActivePrototype : BasePrototype { }
+public class AdvancedRequestPrototype : BasePrototype { }
 public class QuestPrototype : BasePrototype { }
 public class RewardCenterPrototype : BasePrototype { }
 public class SkillPrototype : BasePrototype { }

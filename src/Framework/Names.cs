@@ -46,6 +46,11 @@ public class CommandName
     public const string SHOW_FLYTIPS = "SHOW_FLYTIPS";
 }
 
+public class NotificationName
+{
+    public const string CMD_SELL_STARS = "CMD_SELL_STARS";
+}
+
 public class ManagerName
 {
     public const string Bag = "Bag";

@@ -37,9 +37,18 @@ public class UIManager
         return type != null && typeof(BaseUI).IsAssignableFrom(type);
     }
 
+    /// <summary>
+    /// 界面枚举对应的界面类名：同名，或多出 UI 前缀/后缀
+    /// </summary>
+    public static string ScreenName(EnumUIType type)
+    {
+        string name = type.ToString();
+        return IsScreen(name) ? name : IsScreen(name + "UI") ? name + "UI" : IsScreen("UI" + name) ? "UI" + name : name;
+    }
+
     public BaseUI OpenUI(EnumUIType type, params object[] uiParams)
     {
-        return OpenUI(type.ToString(), uiParams);
+        return OpenUI(ScreenName(type), uiParams);
     }
 
     public BaseUI OpenUI(string name, params object[] uiParams)
@@ -67,7 +76,7 @@ public class UIManager
 
     public void CloseUI(EnumUIType type)
     {
-        CloseUI(type.ToString());
+        CloseUI(ScreenName(type));
     }
 
     public void CloseUI(string name)
@@ -85,7 +94,13 @@ public class UIManager
 
     public bool IsOpen(EnumUIType type)
     {
-        return IsOpen(type.ToString());
+        return IsOpen(ScreenName(type));
+    }
+
+    public BaseUI GetUI(EnumUIType type)
+    {
+        BaseUI ui;
+        return dicOpenUIs.TryGetValue(ScreenName(type), out ui) && ui != null ? ui : null;
     }
 
     public bool IsOpen(string name)

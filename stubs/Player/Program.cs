@@ -107,6 +107,8 @@ public static class Program
         if (label != null) line += " label=\"" + label.text + "\"";
         UISprite sprite = go.GetComponent<UISprite>();
         if (sprite != null && sprite.spriteName != "") line += " sprite=" + sprite.spriteName;
+        UIWidget widget = go.GetComponent<UIWidget>();
+        if (widget != null && !widget.enabled) line += " (hidden)";
         UICheckbox box = go.GetComponent<UICheckbox>();
         if (box != null) line += " checked=" + box.value;
         UIButton button = go.GetComponent<UIButton>();

@@ -67,15 +67,24 @@ namespace UnityEngine
             child.transform.SetParent(parent.transform);
             object value = type == typeof(GameObject) ? child : (object)BuildInto(child, type, stack);
             if (type == typeof(GameObject)) child.recipe = null;
-            if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("children", out JsonElement kids))
-                foreach (JsonProperty k in kids.EnumerateObject())
-                {
-                    GameObject g = new GameObject(k.Name);
-                    g.transform.SetParent(child.transform);
-                    if (k.Value.GetString() != "GameObject") BuildInto(g, FindType(k.Value.GetString()), stack);
-                }
+            Kids(child, spec, stack);
             if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("active", out JsonElement a)) child.selfActive = a.GetBoolean();
+            if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("enabled", out JsonElement en) && value is Behaviour b) b.enabled = en.GetBoolean();
             return value;
+        }
+
+        // "children": { "name": "Type" } or, nested, { "name": { "children": { … } } }
+        static void Kids(GameObject parent, JsonElement spec, Stack<Type> stack)
+        {
+            if (spec.ValueKind != JsonValueKind.Object || !spec.TryGetProperty("children", out JsonElement kids)) return;
+            foreach (JsonProperty k in kids.EnumerateObject())
+            {
+                GameObject g = new GameObject(k.Name);
+                g.transform.SetParent(parent.transform);
+                string type = k.Value.ValueKind == JsonValueKind.String ? k.Value.GetString() : "GameObject";
+                if (type != "GameObject") BuildInto(g, FindType(type), stack);
+                Kids(g, k.Value, stack);
+            }
         }
 
         static IEnumerable<FieldInfo> Fields(Type type)

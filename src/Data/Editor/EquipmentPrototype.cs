@@ -70,6 +70,8 @@ public class EquipmentPrototype :BasePrototype
 		private set { typeIcon = value; }
 	}
 	
+	public int SynthesesPiece { get; private set; }	// 合成需要的碎片数
+
 	protected override void OnLoadData (System.Xml.XmlNode data)
 	{
 	}

@@ -84,6 +84,7 @@ public class HeroEquipDropUI : BaseUI
     /// </summary>
     protected override void OnLoad()
     {
+        UITools.RigisterButtonEventHandler(this, button_Close, ButtonOnClick_Close, null, null);
     }
 
     /// <summary>
@@ -163,6 +164,7 @@ public class HeroEquipDropUI : BaseUI
         UIUtility.SetText(label_StarNum, LanguageManager.Instance.GetStringById("SnatchUI_GemNum") +
             string.Format("{0}/{1}", heroShardItemData.Piece, heroShardItemData.HeroPrototype.SynthesesPiece));
         //发送请求;
+        objFuBenCell = (GameObject)Resources.Load("UIPrefab/HeroPveCell");
         pveModule = (this._gameFacade.RetrieveModule(typeof(PVEModule).Name)) as PVEModule;
         pveModule.SendUIRequest(openType, heroShardItemData.PrototypeID, EnumUIType.MainlineFuBenUI, this.RefreshHeroFuBenList);
     }
@@ -182,6 +184,7 @@ public class HeroEquipDropUI : BaseUI
         UIUtility.SetText(label_StarNum, LanguageManager.Instance.GetStringById("SnatchUI_GemNum") +
             string.Format("{0}/{1}", equipShardItemData.Piece, equipShardItemData.EquipmentPrototype.SynthesesPiece));
 
+        objFuBenCell = (GameObject)Resources.Load("UIPrefab/EquipPveCell");
         pveModule = (this._gameFacade.RetrieveModule(typeof(PVEModule).Name)) as PVEModule;
         pveModule.SendUIRequest(openType, equipShardItemData.PrototypeID, EnumUIType.MainlineFuBenUI, this.RefreshEquipFuBenList);
     }

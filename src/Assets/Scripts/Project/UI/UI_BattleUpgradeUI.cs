@@ -43,7 +43,10 @@ public partial class BattleUpgradeUI : BaseUI
 
     protected override void OnLoad()
     {
-
+        UITools.RigisterButtonEventHandler(this, button_NormalConfirm, ButtonOnClick_Confirm, null, null);
+        UITools.RigisterButtonEventHandler(this, button_SpecialConfirm, ButtonOnClick_Confirm, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Arena, ButtonOnClick_Arena, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Snatch, ButtonOnClick_Snatch, null, null);
     }
 
     protected override void OnRelease()
@@ -57,7 +60,14 @@ public partial class BattleUpgradeUI : BaseUI
 
     protected override void SetUI(params object[] uiParams)
     {
-
+        //战斗类型，战斗前的界面，夺宝的碎片
+        if (uiParams.Length < 3)
+        {
+            return;
+        }
+        currPVEType = (EnumPVEType)uiParams[0];
+        currUIType = (EnumUIType)uiParams[1];
+        plundshardId = (int)uiParams[2];
     }
 
     protected override void OnLoadData()

@@ -31,6 +31,13 @@ public class StarSellUI : BaseUI
 
     protected override void OnLoad()
     {
+        for (int i = 0; i < button_Star.Length; i++)
+        {
+            UITools.RigisterButtonEventHandler(this, button_Star[i], ButtonOnClick_Star, i, null);
+        }
+        UITools.RigisterButtonEventHandler(this, button_SelectAll, ButtonOnClick_SelectAll, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Confirm, ButtonOnClick_Confire, null, null);
+        UITools.RigisterButtonEventHandler(this, button_Close, ButtonOnClick_Close, null, null);
     }
 
     protected override void OnLoadData()

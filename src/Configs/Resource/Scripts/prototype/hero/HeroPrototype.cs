@@ -49,6 +49,11 @@ public class HeroPrototype : BasePrototype
     public HeroPrototype() 
     {
     }
+    public int SetLevelLimitMin    { get; private set; }		// 等级上限
+    public int TalentID            { get; private set; }		// 进阶解锁的天赋，小于1为无
+    public int SynthesesPiece      { get; private set; }		// 合成需要的碎片数
+    public string ModelID          { get; private set; }		// 模型配置ID
+    public int CharacterId         { get { return CharactorID; } }
     public bool IsAutoAddHero      { get; private set; }		// 是否自动增加到玩家身旁，用于左右护法,四海共斩
     public int Boss                { get; private set; }		// 寻宝副本的首领防止数量
 		

@@ -9,7 +9,18 @@ public class HeroItemData : ItemData
 
 	public HeroItemData(long heroId, int level, int classLevel, int exp, int templateId, Dictionary<int, long> equipList)
 	{
+		HeroId = heroId;
+		Level = level;
+		ClassLevel = classLevel;
+		Exp = exp;
+		TemplateId = templateId;
+		dicHeroEquips = equipList;
+		heroPrototype = PrototypeManager.Instance.GetPrototype<HeroPrototype>(templateId);
 	}
+
+	public HeroPrototype HeroPrototype { get { return heroPrototype; } }
+
+	public HeroJsonData heroItemJsonData { get { return heroPrototype == null ? null : new HeroJsonData(heroPrototype); } }
 
 	private void InitNextHeroItemData()
 	{

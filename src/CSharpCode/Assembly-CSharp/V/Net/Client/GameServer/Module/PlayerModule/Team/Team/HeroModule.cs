@@ -32,6 +32,7 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	public void LoadServerSource(Dictionary<string, object> jsonData)
 	{
+		LoadHeroShardListData(jsonData);
 	}
 
 	public void ResetServerSource()
@@ -44,6 +45,18 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	private void LoadHeroShardListData(Dictionary<string, object> jd)
 	{
+		dicAllHeroShardList = new Dictionary<int, HeroShardItemData>();
+		object shards;
+		if (!jd.TryGetValue("shards", out shards))
+			return;
+		foreach (KeyValuePair<string, object> pair in (Dictionary<string, object>)shards)
+			SetHeroShardItemData(int.Parse(pair.Key), new HeroShardItemData((int)pair.Value, int.Parse(pair.Key)));
+	}
+
+	public HeroShardItemData GetHeroShardItemData(int shardId)
+	{
+		HeroShardItemData data;
+		return dicAllHeroShardList != null && dicAllHeroShardList.TryGetValue(shardId, out data) ? data : null;
 	}
 
 	private void LoadHeroMaxGuidNumData(Dictionary<string, object> jd)
@@ -84,6 +97,7 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	public void SetHeroShardItemData(int shardId, HeroShardItemData heroShardItemData)
 	{
+		dicAllHeroShardList[shardId] = heroShardItemData;
 	}
 
 	public void SendSellHeroMessage()
