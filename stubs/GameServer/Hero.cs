@@ -26,6 +26,22 @@ public partial class GameServer
             player["silver"] = (int)player["silver"] + silver;
             return new Dictionary<string, object> { { "result", 0 }, { "count", count }, { "silver", silver } };
         });
+        // 合成英雄：碎片数够配方的合成数时扣除碎片，得到一个新英雄
+        On("compoundHero", req =>
+        {
+            Dictionary<string, object> hero = Part("Hero");
+            Dictionary<string, object> shards = (Dictionary<string, object>)hero["shards"];
+            string shardId = req["shardId"].ToString();
+            HeroComposePrototype recipe = PrototypeManager.Instance.GetPrototype<HeroComposePrototype>((int)req["shardId"]);
+            int num = shards.ContainsKey(shardId) ? (int)shards[shardId] : 0;
+            if (recipe == null || recipe.ComposeNum <= 0 || num < recipe.ComposeNum)
+                return new Dictionary<string, object> { { "result", 1 }, { "error", "碎片不足，不能合成" } };
+            shards[shardId] = num - recipe.ComposeNum;
+            object[] heroes = (object[])hero["heroes"];
+            long id = heroes.Length + 1;
+            hero["heroes"] = heroes.Append(new Dictionary<string, object> { { "id", id }, { "templateId", recipe.TargetId }, { "level", 1 }, { "classLevel", 1 } }).ToArray();
+            return new Dictionary<string, object> { { "result", 0 }, { "shardId", (int)req["shardId"] }, { "num", shards[shardId] }, { "heroId", id } };
+        });
         // 掉落某物品的关卡
         On("pveDropStages", req =>
         {

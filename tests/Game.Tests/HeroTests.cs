@@ -101,4 +101,106 @@ public class HeroTests
         UIManager.Instance.CloseUI(EnumUIType.ExchangeShop);
         UIManager.Instance.CloseUI("BattleUpgradeUI");
     }
+
+    static HeroUISoulCell Cell(int num, int shardId)
+    {
+        GameObject go = (GameObject)Object.Instantiate(Resources.Load("UIPrefab/HeroUISoulCell"));
+        go.transform.parent = GameObject.Find("UIRoot").transform;
+        HeroUISoulCell cell = go.GetComponent<HeroUISoulCell>();
+        cell.SetItemCellData(new HeroShardItemData(num, shardId));
+        return cell;
+    }
+
+    [Fact]
+    public void ShardCellShowsTheShardAndItsDropComposeOrNotCollectedState()
+    {
+        Game.Start();
+        HeroUISoulCell cell = Cell(12, 30101);
+        Assert.Equal("关羽", cell.label_Name.text);
+        Assert.Equal("Head-3", cell.sprite_BackHead.spriteName);
+        Assert.Equal("KindShow-1", cell.sprite_Kind.spriteName);
+        Assert.Equal("Head_GuanYu", cell.sprite_Head.spriteName);
+        Assert.Equal(new[] { true, true, true, false, false }, cell.sprite_Star.Select(s => s.gameObject.activeSelf));
+        Assert.Equal("12", cell.label_CurrNum.text);
+        Assert.Equal("X18", cell.label_NeedNum.text);
+        Assert.True(cell.button_Drop.gameObject.activeSelf);
+        Assert.False(cell.button_Hechen.gameObject.activeSelf);
+        Assert.False(cell.label_NotCollected.gameObject.activeSelf);
+        HeroUISoulCell full = Cell(25, 30102);
+        Assert.False(full.button_Drop.gameObject.activeSelf);
+        Assert.True(full.button_Hechen.gameObject.activeSelf);
+        HeroUISoulCell none = Cell(5, 30103);
+        Assert.True(none.button_Drop.gameObject.activeSelf);
+        Assert.True(none.label_NotCollected.gameObject.activeSelf);
+        foreach (HeroUISoulCell c in new[] { cell, full, none })
+            Object.Destroy(c.gameObject);
+        Game.Frames(1);
+    }
+
+    [Fact]
+    public void ShardCellButtonsReachItemPopupCompoundAndDropWay()
+    {
+        Game.Start();
+        HeroUISoulCell cell = Cell(80, 30102);
+        cell.button_Head.SendMessage("OnClick");
+        Game.Frames(2);
+        Assert.StartsWith("张飞碎片", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        UIManager.Instance.OpenUI(EnumUIType.HeroUIManager);
+        cell.button_Hechen.SendMessage("OnClick");
+        Game.Frames(2);
+        Assert.Equal("compoundHero", Game.LastRequest().Key);
+        Assert.Equal("合成成功，获得英雄张飞", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal(60, ModuleManager.Instance.FindModule<HeroModule>().GetHeroShardItemData(30102).Num);
+        cell.button_Drop.SendMessage("OnClick");
+        Game.Frames(2);
+        Assert.Equal("张飞", Game.Label<UILabel>("UIDropwayShow/label_Name").text);
+        Game.Click("UIDropwayShow/button_Close");
+        Assert.False(UIManager.Instance.IsOpen(EnumUIType.DropwayShow));
+        UIManager.Instance.CloseUI(EnumUIType.HeroUIManager);
+        Object.Destroy(cell.gameObject);
+        Game.Frames(1);
+    }
+
+    [Fact]
+    public void CompoundWithTooFewShardsShowsTheServerRefusal()
+    {
+        Game.Start();
+        HeroUIManager ui = (HeroUIManager)UIManager.Instance.OpenUI(EnumUIType.HeroUIManager);
+        ui.SendCompoundHeroMessage(30101);
+        Game.Frames(2);
+        Assert.Equal("碎片不足，不能合成", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        UIManager.Instance.CloseUI(EnumUIType.HeroUIManager);
+    }
+
+    [Fact]
+    public void DropSourcesShowTheShardAndUpToFiveStages()
+    {
+        Game.Start();
+        HeroEquipDropUI ui = (HeroEquipDropUI)UIManager.Instance.OpenUI(EnumUIType.HeroEquipDropUI);
+        ui.SetHeroDropUIData(new HeroShardItemData(12, 30101), EnumUIType.HeroUIManager);
+        Game.Frames(2);
+        Assert.Equal(30101, ((Dictionary<string, object>)Game.LastRequest().Value)["itemId"]);
+        Assert.Equal("关羽", ui.label_Name.text);
+        Assert.Equal("1001", ui.sprite_Icon.spriteName);
+        Assert.Equal("PurpleHead", ui.sprite_HeadBack.spriteName);
+        Assert.Equal("拥有：12/30", ui.label_StarNum.text);
+        Assert.Equal(new[] { "黄巾之乱", "虎牢关", "长坂坡", "赤壁", "汉中" },
+            ui.panel_FuBenList.GetComponentsInChildren<HeroPveCell>().Select(c => c.label_Name.text));
+        Game.Click("HeroEquipDropUI/button_Close");
+        Assert.False(UIManager.Instance.IsOpen(EnumUIType.HeroEquipDropUI));
+    }
+
+    [Fact]
+    public void EquipDropSourcesListTheStagesOfTheEquipShard()
+    {
+        Game.Start();
+        HeroEquipDropUI ui = (HeroEquipDropUI)UIManager.Instance.OpenUI(EnumUIType.HeroEquipDropUI);
+        ui.SetEquipDropUIData(new EquipShardItemData(7, 40101), EnumUIType.None);
+        Game.Frames(2);
+        Assert.Equal("青龙偃月刀", ui.label_Name.text);
+        Assert.Equal("OrangeEquip", ui.sprite_HeadBack.spriteName);
+        Assert.Equal("拥有：7/50", ui.label_StarNum.text);
+        Assert.Equal(new[] { "黄巾之乱", "麦城" }, ui.panel_FuBenList.GetComponentsInChildren<EquipPveCell>().Select(c => c.label_Name.text));
+        UIManager.Instance.CloseUI(EnumUIType.HeroEquipDropUI);
+    }
 }

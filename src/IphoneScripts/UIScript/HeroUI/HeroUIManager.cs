@@ -109,6 +109,8 @@ public class HeroUIManager : BaseUI
 
 	public void SendCompoundHeroMessage (int shardId)
 	{
+		Dictionary<string, object> body = new Dictionary<string, object> { { "shardId", shardId } };
+		NetworkService.Instance.Request("compoundHero", body, ModuleManager.Instance.FindModule<HeroModule>().GotCompoundHeroData);
 	}
 
 	void ResponseCompoundHeroData(Notification notify)

@@ -28,6 +28,9 @@ public class HeroUISoulCell : ListItemBase
 
     void Awake()
 	{
+		UITools.RigisterButtonEventHandler(ButtonScript.Get(button_Head), ButtonOnClick_Head);
+		UITools.RigisterButtonEventHandler(ButtonScript.Get(button_Hechen), ButtonOnClick_Hechen);
+		UITools.RigisterButtonEventHandler(ButtonScript.Get(button_Drop), ButtonOnClick_Drop);
 	}
 	
 	public override void SetItemCellData(object data)

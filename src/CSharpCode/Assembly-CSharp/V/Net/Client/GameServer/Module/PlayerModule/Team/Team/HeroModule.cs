@@ -114,6 +114,14 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	public void GotCompoundHeroData(Dictionary<string, object> jd)
 	{
+		if ((int)jd["result"] != 0)
+		{
+			MessageTipsUI.ShowTips((string)jd["error"]);
+			return;
+		}
+		int shardId = (int)jd["shardId"];
+		SetHeroShardItemData(shardId, new HeroShardItemData((int)jd["num"], shardId));
+		MessageTipsUI.ShowTips(string.Format(LanguageManager.Instance.GetStringById("HeroCompound_Success"), GetHeroShardItemData(shardId).HeroPrototype.Name));
 	}
 
 	public void RefreshHeroAllProperty()
