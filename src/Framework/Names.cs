@@ -39,6 +39,7 @@ public class NotifyTypes
 {
     public const string CloseUI = "CloseUI";
     public const string CommonCloseUI = "CommonCloseUI";
+    public const string AdvanceHeroData = "AdvanceHeroData";
 }
 
 public class CommandName

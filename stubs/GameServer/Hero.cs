@@ -42,6 +42,20 @@ public partial class GameServer
             hero["heroes"] = heroes.Append(new Dictionary<string, object> { { "id", id }, { "templateId", recipe.TargetId }, { "level", 1 }, { "classLevel", 1 } }).ToArray();
             return new Dictionary<string, object> { { "result", 0 }, { "shardId", (int)req["shardId"] }, { "num", shards[shardId] }, { "heroId", id } };
         });
+        // 英雄进阶：换成原型的下一阶，阶级加一
+        On("advanceHero", req =>
+        {
+            Dictionary<string, object> hero = ((object[])Part("Hero")["heroes"]).Cast<Dictionary<string, object>>()
+                .FirstOrDefault(h => System.Convert.ToInt64(h["id"]) == System.Convert.ToInt64(req["heroId"]));
+            if (hero == null)
+                return new Dictionary<string, object> { { "result", 1 }, { "error", "没有这个英雄" } };
+            HeroPrototype prototype = PrototypeManager.Instance.GetPrototype<HeroPrototype>((int)hero["templateId"]);
+            if (prototype == null || prototype.NextID == 0)
+                return new Dictionary<string, object> { { "result", 1 }, { "error", "英雄已达最高阶" } };
+            hero["templateId"] = prototype.NextID;
+            hero["classLevel"] = (int)hero["classLevel"] + 1;
+            return new Dictionary<string, object> { { "result", 0 }, { "hero", hero } };
+        });
         // 掉落某物品的关卡
         On("pveDropStages", req =>
         {

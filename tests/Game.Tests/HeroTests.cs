@@ -203,4 +203,52 @@ public class HeroTests
         Assert.Equal(new[] { "黄巾之乱", "麦城" }, ui.panel_FuBenList.GetComponentsInChildren<EquipPveCell>().Select(c => c.label_Name.text));
         UIManager.Instance.CloseUI(EnumUIType.HeroEquipDropUI);
     }
+
+    [Fact]
+    public void AdvancePlacesEffectsAndModelsAndShowsBeforeAndAfter()
+    {
+        Game.Start();
+        HeroAdvanceUI ui = (HeroAdvanceUI)UIManager.Instance.OpenUI("HeroAdvanceUI");
+        ui.SetHeroAdvanceUIData(new HeroItemData(1, 30, 1, 0, 10101, null), EnumUIType.HeroUIManager);
+        Game.Click("HeroAdvanceUI/button_Jingjie");
+        Assert.Equal("advanceHero", Game.LastRequest().Key);
+        string model = "HeroAdvanceUI/panel_left_1/HeroBase/panel_HeroModel";
+        Assert.NotNull(Game.Find(model + "/Effect_JinjieModel"));
+        Assert.Equal(new Vector3(6, 6, 6), Game.Find(model + "/mi_ying_wang/GuanYu").transform.localScale);
+        Assert.NotNull(Game.Find("HeroAdvanceUI/panel_right_1/HeroBase/panel_HeroModel/mi_ying_wang/GuanYu"));
+        Assert.Null(Game.Find(model + "/Effect_JinjieSpecial"));
+        Game.Frames(12);
+        Assert.NotNull(Game.Find(model + "/Effect_JinjieSpecial"));
+        Assert.Equal("等级上限：40", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_Level0").text);
+        Assert.Equal("等级上限：50", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_Level1").text);
+        Assert.Equal("生命：5200", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_HP0").text);
+        Assert.Equal("生命：6800", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_HP1").text);
+        Assert.Equal("法防：470", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_MagicDefense1").text);
+        Assert.True(Game.Label<UISprite>("HeroAdvanceSuccessUI/sprite_UnlockTalent").enabled);
+        Game.Click("HeroAdvanceSuccessUI/button_Close");
+        Assert.False(UIManager.Instance.IsOpen(EnumUIType.HeroAdvanceSuccessUI));
+        UIManager.Instance.CloseUI("HeroAdvanceUI");
+    }
+
+    [Fact]
+    public void AdvanceSuccessHidesTheTalentMarkWhenTheNewHeroHasNoTalent()
+    {
+        Game.Start();
+        UIManager.Instance.OpenUI(EnumUIType.HeroAdvanceSuccessUI, new HeroItemData(2, 1, 1, 0, 10201, null), new HeroItemData(2, 1, 1, 0, 10101, null));
+        Assert.False(Game.Label<UILabel>("HeroAdvanceSuccessUI/lable_UnlockTalent").enabled);
+        Assert.False(Game.Label<UISprite>("HeroAdvanceSuccessUI/sprite_UnlockTalent").enabled);
+        UIManager.Instance.CloseUI(EnumUIType.HeroAdvanceSuccessUI);
+    }
+
+    [Fact]
+    public void AdvanceOfAnUnknownHeroShowsTheServerRefusal()
+    {
+        Game.Start();
+        HeroAdvanceUI ui = (HeroAdvanceUI)UIManager.Instance.OpenUI("HeroAdvanceUI");
+        ui.SetHeroAdvanceUIData(new HeroItemData(99, 1, 1, 0, 10101, null), EnumUIType.None);
+        Game.Click("HeroAdvanceUI/button_Jingjie");
+        Assert.Equal("没有这个英雄", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.False(UIManager.Instance.IsOpen(EnumUIType.HeroAdvanceSuccessUI));
+        UIManager.Instance.CloseUI("HeroAdvanceUI");
+    }
 }

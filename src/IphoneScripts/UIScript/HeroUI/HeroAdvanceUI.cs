@@ -69,6 +69,8 @@ public class HeroAdvanceUI : BaseUI
     
     protected override void OnLoad()
     {
+        UITools.RigisterButtonEventHandler(this, button_Jingjie, ButtonOnClick_Jingjie, null, null);
+        appFacade.RegisterUINotification(NotifyTypes.AdvanceHeroData, ResponseAdvanceHeroData);
     }
     
     protected override void SetUI(params object[] uiParams)
@@ -81,6 +83,7 @@ public class HeroAdvanceUI : BaseUI
 
     protected override void OnRelease()
     {
+        appFacade.RemoveUINotification(NotifyTypes.AdvanceHeroData, ResponseAdvanceHeroData);
     }
 
     #endregion
@@ -142,6 +145,8 @@ public class HeroAdvanceUI : BaseUI
 	
 	public void SetHeroAdvanceUIData(HeroItemData source, EnumUIType type)
 	{
+		this.source = source;
+		openType = type;
 	}
 	
 	void Show()
@@ -170,10 +175,16 @@ public class HeroAdvanceUI : BaseUI
 	
 	void ButtonOnClick_Jingjie(ButtonScript obj, object args, object param1, object param2)
 	{
+		Dictionary<string, object> body = new Dictionary<string, object> { { "heroId", source.HeroId } };
+		NetworkService.Instance.Request("advanceHero", body, ModuleManager.Instance.FindModule<HeroModule>().GotAdvanceHeroData);
 	}
 
 	void ResponseAdvanceHeroData (Notification notify)
 	{
+		lastHeroItemData = source;
+		source = (HeroItemData)notify.Body;
+		StartCoroutine(AdvanceSuccess());
+		UIManager.OpenUI(EnumUIType.HeroAdvanceSuccessUI, lastHeroItemData, source);
 	}
 
 	#endregion

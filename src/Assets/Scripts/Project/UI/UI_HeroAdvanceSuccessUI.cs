@@ -155,6 +155,7 @@ public class HeroAdvanceSuccessUI : BaseUI
     /// </summary>
     protected override void OnLoad()
     {
+        UITools.RigisterButtonEventHandler(this, button_Close, ButtonOnClick_Close, null, null);
     }
 
 
@@ -164,6 +165,18 @@ public class HeroAdvanceSuccessUI : BaseUI
     /// <param name="uiParams"></param>
     protected override void SetUI(params object[] uiParams)
     {
+        //进阶前、进阶后的英雄
+        if (uiParams.Length < 2)
+        {
+            return;
+        }
+        OldSource = (HeroItemData)uiParams[0];
+        NewSource = (HeroItemData)uiParams[1];
+        HeroPrototype oldPrototype = OldSource.HeroPrototype;
+        HeroPrototype newPrototype = NewSource.HeroPrototype;
+        oldHeroAdvanceData = new HeroAdvanceData(oldPrototype.SetLevelLimitMin, oldPrototype.BaseHP, oldPrototype.BaseATK, oldPrototype.BaseDEF, oldPrototype.BaseRES);
+        newHeroAdvanceData = new HeroAdvanceData(newPrototype.SetLevelLimitMin, newPrototype.BaseHP, newPrototype.BaseATK, newPrototype.BaseDEF, newPrototype.BaseRES);
+        Show();
     }
 
     /// <summary>
@@ -196,6 +209,8 @@ public class HeroAdvanceSuccessUI : BaseUI
 
         UIUtility.SetText(label_Level[0], string.Format(LanguageManager.Instance.GetStringById("HeroHandbook_LevelLimit"), OldSource.HeroPrototype.SetLevelLimitMin.ToString()));
         label_Level[0].gameObject.SetActive(true);
+        UIUtility.SetText(label_Level[1], string.Format(LanguageManager.Instance.GetStringById("HeroHandbook_LevelLimit"), NewSource.HeroPrototype.SetLevelLimitMin.ToString()));
+        label_Level[1].gameObject.SetActive(true);
 
         UIUtility.SetText(label_HP[0], LanguageManager.Instance.GetStringById("Hero_MaxHp") + UIUtility.GetSimpleIntScale(oldHeroAdvanceData.HP));
 
@@ -204,6 +219,11 @@ public class HeroAdvanceSuccessUI : BaseUI
         UIUtility.SetText(label_PhysicalDefense[0], LanguageManager.Instance.GetStringById("Hero_PhysicalDefense") + UIUtility.GetSimpleIntScale(oldHeroAdvanceData.PhysicalDefense));
 
         UIUtility.SetText(label_MagicDefense[0], LanguageManager.Instance.GetStringById("Hero_MagicDefense") + UIUtility.GetSimpleIntScale(oldHeroAdvanceData.MagicDefense));
+
+        UIUtility.SetText(label_HP[1], LanguageManager.Instance.GetStringById("Hero_MaxHp") + UIUtility.GetSimpleIntScale(newHeroAdvanceData.HP));
+        UIUtility.SetText(label_Attack[1], LanguageManager.Instance.GetStringById("Hero_DamageAverage") + UIUtility.GetSimpleIntScale(newHeroAdvanceData.Attack));
+        UIUtility.SetText(label_PhysicalDefense[1], LanguageManager.Instance.GetStringById("Hero_PhysicalDefense") + UIUtility.GetSimpleIntScale(newHeroAdvanceData.PhysicalDefense));
+        UIUtility.SetText(label_MagicDefense[1], LanguageManager.Instance.GetStringById("Hero_MagicDefense") + UIUtility.GetSimpleIntScale(newHeroAdvanceData.MagicDefense));
 
 
         if (NewSource.HeroPrototype.TalentID < 1)

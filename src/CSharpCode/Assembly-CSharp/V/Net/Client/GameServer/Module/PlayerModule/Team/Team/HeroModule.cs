@@ -110,6 +110,14 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	public void GotAdvanceHeroData(Dictionary<string, object> jd)
 	{
+		if ((int)jd["result"] != 0)
+		{
+			MessageTipsUI.ShowTips((string)jd["error"]);
+			return;
+		}
+		Dictionary<string, object> hero = (Dictionary<string, object>)jd["hero"];
+		HeroItemData data = new HeroItemData(System.Convert.ToInt64(hero["id"]), (int)hero["level"], (int)hero["classLevel"], 0, (int)hero["templateId"], null);
+		AppFacade.GetInstance().SendNotification(NotifyTypes.AdvanceHeroData, data);
 	}
 
 	public void GotCompoundHeroData(Dictionary<string, object> jd)
