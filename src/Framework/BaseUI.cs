@@ -61,6 +61,10 @@ public class BaseUI : MonoBehaviour
         onComplate();
     }
 
+    //打开界面时的音效
+    protected string _uiAudio;
+    protected string _uiEffectAudio;
+
     internal void RegisterButton(UIButton button)
     {
         if (button != null && !ButtonDictionary.Contains(button))

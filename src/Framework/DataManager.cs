@@ -13,6 +13,7 @@ public class DataManager
     }
 
     public DataPlayer CurDataPlayer = new DataPlayer();
+    public EquipCompoundOptionData EquipCompoundOptionData = new EquipCompoundOptionData();
 
     public int GetGold
     {

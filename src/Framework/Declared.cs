@@ -13,7 +13,6 @@ public class DestinyModule : BaseObject { }
 public class EmailModule : BaseObject { }
 public class EquipsModule : BaseObject { }
 public class OfficialFestivalModule : BaseObject { }
-public class PVEModule : BaseObject { }
 
 public class AchievementInfo { }
 public class EmailData { }
@@ -44,6 +43,7 @@ public interface IDynamicProperty { }
 public delegate void SceneRenderMoveComplete();
 
 public class ActivePrototype : BasePrototype { }
+public class AdvancedRequestPrototype : BasePrototype { }
 public class QuestPrototype : BasePrototype { }
 public class RewardCenterPrototype : BasePrototype { }
 public class SkillPrototype : BasePrototype { }

@@ -41,6 +41,7 @@ public class NotifyTypes
     public const string CommonCloseUI = "CommonCloseUI";
     public const string SelectTab = "SelectTab";
     public const string NoticeRefresh = "NoticeRefresh";
+    public const string AdvanceHeroData = "AdvanceHeroData";
 }
 
 public class MediatorName
@@ -71,6 +72,11 @@ public class CommandName
 public class ModuleName
 {
     public const string HeroModule = "HeroModule";
+}
+
+public class NotificationName
+{
+    public const string CMD_SELL_STARS = "CMD_SELL_STARS";
 }
 
 public class ManagerName

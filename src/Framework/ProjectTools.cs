@@ -16,4 +16,12 @@ public class ProjectTools
             return eventsType;
         return EnumOfficialEventsType.None;
     }
+
+    /// <summary>
+    /// 品质颜色名，用作图标前缀
+    /// </summary>
+    public static string ColourToString(EnumColor color)
+    {
+        return color.ToString();
+    }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /*
-    界面工具：创建位移动画
+    界面工具：位移动画、判空的控件设置、实例化预设、数字缩写
 */
 public class UIUtility
 {
@@ -27,5 +27,30 @@ public class UIUtility
     public static void AddOnFinished(UITweener tween, UITweener.OnFinished onFinished)
     {
         tween.onFinished += onFinished;
+    }
+
+    public static void SetText(UILabel label, string text)
+    {
+        if (label != null)
+            label.text = text;
+    }
+
+    public static void SetSprite(UISprite sprite, string spriteName)
+    {
+        if (sprite != null)
+            sprite.spriteName = spriteName;
+    }
+
+    public static GameObject InstantiateFun(GameObject prefab)
+    {
+        return prefab == null ? null : (GameObject)Object.Instantiate(prefab);
+    }
+
+    /// <summary>
+    /// 取整显示
+    /// </summary>
+    public static string GetSimpleIntScale(float value)
+    {
+        return ((int)value).ToString();
     }
 }
