@@ -19,7 +19,6 @@ public class PVEModule : BaseObject { }
 public class AchievementInfo { }
 public class EmailData { }
 public class EquipItemData { }
-public class GoodsBean { }
 public class HeroProItemData { }
 public class PetBaseData { }
 public class PetItemData { }
@@ -57,6 +56,7 @@ public class VIPGrowthPrototype : BasePrototype { }
 public class VIPPackagePrototype : BasePrototype { }
 public class VIPPricePrototype : BasePrototype { }
 public class VIPPrototype : BasePrototype { }
+public class WarSoulPrototype : BasePrototype { }
 
 public enum EnumOfficialEventsType { None }
 public enum EnumOfficialFestivalType { None }

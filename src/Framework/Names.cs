@@ -49,6 +49,7 @@ public class CommandName
 public class ManagerName
 {
     public const string Bag = "Bag";
+    public const string Boss = "Boss";
     public const string Equips = "Equips";
     public const string Hero = "Hero";
     public const string Role = "Role";

@@ -42,5 +42,12 @@ public class NetworkService
         answers = new List<System.Action>();
         foreach (System.Action deliver in ready)
             deliver();
+        //服务器主动推送的模块数据交给该模块的 LoadServerSource
+        foreach (KeyValuePair<string, object> push in server.Tick())
+        {
+            ILoadServerSourceData module = ModuleManager.Instance.FindModule<BaseObject>(push.Key) as ILoadServerSourceData;
+            if (module != null)
+                module.LoadServerSource((Dictionary<string, object>)push.Value);
+        }
     }
 }

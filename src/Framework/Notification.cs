@@ -14,6 +14,11 @@ public class Notification
         Name = name;
         Body = body;
     }
+
+    public object GetBodyAsObject()
+    {
+        return Body;
+    }
 }
 
 /*
@@ -50,6 +55,11 @@ public class AppFacade
         List<Action<Notification>> list;
         if (dicHandlers.TryGetValue(name, out list))
             list.Remove(handler);
+    }
+
+    public void RemoveUINotifications(string name)
+    {
+        dicHandlers.Remove(name);
     }
 
     public void SendNotification(string name)

@@ -27,6 +27,20 @@ public partial class GameServer
                 m.Invoke(this, null);
     }
 
+    /// <summary>Runs once a frame (the server's clock); areas add what happens by time.</summary>
+    protected event System.Action Ticks;
+    /// <summary>Module parts the server sends without a request (module key, data).</summary>
+    public List<KeyValuePair<string, object>> Pushes = new List<KeyValuePair<string, object>>();
+
+    /// <summary>Runs the clock and hands over the pushes made since the last call.</summary>
+    public List<KeyValuePair<string, object>> Tick()
+    {
+        if (Ticks != null) Ticks();
+        List<KeyValuePair<string, object>> pushes = Pushes;
+        Pushes = new List<KeyValuePair<string, object>>();
+        return pushes;
+    }
+
     /// <summary>Adds the handler of one request command.</summary>
     protected void On(string cmd, Func<Dictionary<string, object>, Dictionary<string, object>> handler)
     {

@@ -32,10 +32,15 @@ public class BossAccountUI : BaseUI
 	
 	protected override void SetUI(params object[] uiParams)
 	{
+		label_Damage.text = bossModule.damage.ToString();
+		label_Rank.text = bossModule.bossUnLockData != null ? bossModule.bossUnLockData.rank.ToString() : "";
+		label_LastSkillName.text = bossModule.bossLockData != null ? bossModule.bossLockData.killName : "";
 	}
 	
 	protected override void OnLoad()
 	{
+		bossModule = AppFacade.GetInstance().GetManager<BossModule>(ManagerName.Boss);
+		UITools.RigisterButtonEventHandler(this, button_Back, ButtonOnClick_Back, null, null);
 	}
 	
 	protected override void OnLoadData()
@@ -64,6 +69,7 @@ public class BossAccountUI : BaseUI
 	
 	private void ButtonOnClick_Back(ButtonScript obj, object args, object param1, object param2)
 	{
+		UIManager.CloseUI("BossAccountUI");
 	}
 	
 	#endregion 按钮事件

@@ -81,6 +81,7 @@ public class BossBattleUI : BaseUI
 	
 	protected override void OnLoad()
 	{
+		bossModule = AppFacade.GetInstance().GetManager<BossModule>(ManagerName.Boss);
 	}
 	
 	protected override void OnLoadData()

@@ -22,6 +22,7 @@ public class BossRewardUI : BaseUI
 	
 	protected override void OnLoad()
 	{
+		bossModule = AppFacade.GetInstance().GetManager<BossModule>(ManagerName.Boss);
 	}
 	
 	protected override void OnLoadData()

@@ -41,10 +41,21 @@ public class BossUI : BaseUI
 
 	protected override void SetUI(params object[] uiParams)
 	{
+		setView(this, bossModule.isOpen);
 	}
 
 	protected override void OnLoad()
 	{
+		bossModule = AppFacade.GetInstance().GetManager<BossModule>(ManagerName.Boss);
+		UITools.RigisterButtonEventHandler(this, button_Begin, ButtonOnClick_Begin, null, null);
+	}
+
+	//开启时可以开始挑战，封印时显示一级击杀者
+	public void setView(BossUI ui, bool isOpen)
+	{
+		ui.label_BossLevel.text = bossModule.bossLevel.ToString();
+		ui.button_Begin.gameObject.SetActive(isOpen);
+		ui.label_LastSkillName.text = !isOpen && bossModule.bossLockData != null ? bossModule.bossLockData.killName : "";
 	}
 	
 	protected override void OnLoadData()
@@ -77,6 +88,7 @@ public class BossUI : BaseUI
 	
 	private void ButtonOnClick_Begin(ButtonScript obj, object args, object param1, object param2)
 	{
+		bossModule.GetBossInfo();
 	}
 	
 	#endregion 按钮事件
