@@ -52,7 +52,11 @@ public partial class GameServer
             Boss["attackCD"] = 0;
             return Pick("reviveNum");
         }));
-        On("MSG_GetWorldBossShowList", req => BossAnswer(() => Pick("rank")));
+        On("MSG_GetWorldBossShowList", req => BossAnswer(() =>
+        {
+            BossOpenData();
+            return Pick("rank");
+        }));
     }
 
     /// <summary>Open: runs the request. Sealed: 6 (over), or 7 when its time to open has come (the boss opens again).</summary>
@@ -99,7 +103,9 @@ public partial class GameServer
         Boss["timeToOpen"] = Num(Boss, "sealSeconds");
         Boss["openAt"] = Time.time + Num(Boss, "sealSeconds");
         Boss["topNameList"] = BossRanking().Take(3).Select(p => p["playerName"]).ToArray();
-        Pushes.Add(new KeyValuePair<string, object>("Boss", new Dictionary<string, object>(Boss)));
+        Dictionary<string, object> part = new Dictionary<string, object>(Boss);
+        part.Remove("dropList"); // the drops were sent at login
+        Pushes.Add(new KeyValuePair<string, object>("Boss", part));
     }
 
     Dictionary<string, object> Pick(params string[] keys)

@@ -259,6 +259,7 @@ public class BossModule : BaseObject, ILoadServerSourceData, IUpdate
     public void SendGetBossInfoMessage()
     {
         MessageManager.AddListener(MessageID.MSG_ReturnBossInfo_ExceptionInfo, ResponseGetBossInfo);
+        isMessageBack = false;
 
         NetWorkModule.Instance.SendMessage(MessageID.MSG_GetBossInfo_ExceptionInfo, true);
     }
@@ -271,6 +272,7 @@ public class BossModule : BaseObject, ILoadServerSourceData, IUpdate
         }
 
         MessageManager.AddListener(MessageID.MSG_ReturnBossInfo_ExceptionInfo, ResponseGetBossInfo);
+        isMessageBack = false;
 
         NetWorkModule.Instance.SendMessage(MessageID.MSG_GetBossInfo_ExceptionInfo, true);
     }
@@ -303,6 +305,7 @@ public class BossModule : BaseObject, ILoadServerSourceData, IUpdate
             if (jd.ContainsKey("playerList"))
             {
                 object[] jsonList = (object[])jd["playerList"];
+                damageList.Clear();
 
                 for (int i = 0; i < jsonList.Length; i++)
                 {
@@ -352,7 +355,7 @@ public class BossModule : BaseObject, ILoadServerSourceData, IUpdate
             bossUnLockData.Inspire(jd);
 
             attackBouns = int.Parse(jd["attackBonus"].ToString()) * 0.01f;
-            if (attackBouns > 0)
+            if (attackBouns <= 0)
             {
                 isInspireSuccess = false;
             }
