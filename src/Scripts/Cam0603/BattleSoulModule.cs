@@ -123,17 +123,15 @@ public class BattleSoulModule : BaseObject, ILoadServerSourceData
             battleSoulItem.Add(valueArr[i].ToString().Split(',')[2]);
             battleSoulItem.Add(valueArr[i].ToString().Split(',')[3]);
 
-            if (dicAllBattleSoul.ContainsKey(int.Parse(battleSoulItem[1])))
+            if (dicAllBattleSoul.ContainsKey(int.Parse(battleSoulItem[0])))
             {
                 continue;
             }
 
-            BattleSoulItemData data = new BattleSoulItemData(int.Parse(battleSoulItem[0]), int.Parse(battleSoulItem[1]), int.Parse(battleSoulItem[2]), int.Parse(battleSoulItem[3]));
+            BattleSoulItemData data = new BattleSoulItemData(int.Parse(battleSoulItem[0]), 0, int.Parse(battleSoulItem[1]), int.Parse(battleSoulItem[2]));
 
-            dicAllBattleSoul.Add(int.Parse(battleSoulItem[1]), data);
+            dicAllBattleSoul.Add(int.Parse(battleSoulItem[0]), data);
         }
-
-        AddTestBattleData(10010, 30001, 1);
     }
 
     //添加测试用数据
