@@ -90,14 +90,17 @@ public class BossTests
         Assert.True(UIManager.Instance.IsOpen("BossAccountUI"));
         UIManager.Instance.CloseUI("BossAccountUI");
 
+        ServerBoss["openAt"] = Time.time + 60;
         BossUI ui = (BossUI)UIManager.Instance.OpenUI("BossUI");
+        Game.Frames(2);
         Assert.False(ui.button_Begin.gameObject.activeSelf);
         ServerBoss["openAt"] = Time.time;
-        Module.SendGetBossInfoMessage();
+        UIManager.Instance.OpenUI("BossUI");
         Game.Frames(2);
         Assert.True(Module.isOpen);
         Assert.True(ui.button_Begin.gameObject.activeSelf);
         UIManager.Instance.CloseUI("BossUI");
+        Module.isOver = false;
     }
 
     [Fact]

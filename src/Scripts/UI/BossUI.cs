@@ -42,6 +42,7 @@ public class BossUI : BaseUI
 	protected override void SetUI(params object[] uiParams)
 	{
 		setView(this, bossModule.isOpen);
+		bossModule.SendGetBossInfoMessage();
 	}
 
 	protected override void OnLoad()
