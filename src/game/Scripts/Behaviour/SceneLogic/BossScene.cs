@@ -11,6 +11,7 @@ public class BossScene : FastEndBattleScene
 	protected override void OnLoad()
 	{
 		bossModule = AppFacade.GetInstance().GetManager<BossModule>(ManagerName.Boss);
+	
 	}
 	
 	protected override void LoadSceneData ()
