@@ -17,7 +17,6 @@ public class OfficialFestivalModule : BaseObject { }
 public class AchievementInfo { }
 public class EmailData { }
 public class EquipItemData { }
-public class GoodsBean { }
 public class HeroProItemData { }
 public class PetBaseData { }
 public class PetItemData { }
@@ -55,6 +54,7 @@ public class VIPGrowthPrototype : BasePrototype { }
 public class VIPPackagePrototype : BasePrototype { }
 public class VIPPricePrototype : BasePrototype { }
 public class VIPPrototype : BasePrototype { }
+public class WarSoulPrototype : BasePrototype { }
 
 public enum EnumOfficialEventsType { None, Exchange }
 public enum EnumOfficialFestivalType { None }
