@@ -2,5 +2,7 @@ public enum EnumEquipUIListType
 {
 	equipList = 1,
 	equipSoulList = 2,
-	equipFashinList = 3
+	equipFashinList = 3,
+	MyEquipment = equipList,
+	ReserveEquipment = equipSoulList,
 }

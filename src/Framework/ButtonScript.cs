@@ -54,6 +54,12 @@ public class UITools
             ui.RegisterButton(button);
     }
 
+    // 按品质着色的资质文字
+    public static string GetRColorString(int size, int quality)
+    {
+        return ColorDefine.GetColorHtmlString(ColorDefine.GetColorById(quality), size.ToString());
+    }
+
     public T FindComponent<T>() where T : BaseUI
     {
         return UIManager.Instance.GetUI<T>();

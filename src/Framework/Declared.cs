@@ -7,19 +7,17 @@ using UnityEngine;
 */
 public class AchievementModule : BaseObject { }
 public class ArenaModule : BaseObject { }
-public class BagModule : BaseObject { }
 public class ChatModule : BaseObject { }
 public class DestinyModule : BaseObject { }
 public class EmailModule : BaseObject { }
-public class EquipsModule : BaseObject { }
 public class OfficialEventsModule : BaseObject { }
 public class OfficialFestivalModule : BaseObject { }
 public class PVEModule : BaseObject { }
 
 public class AchievementInfo { }
 public class EmailData { }
-public class EquipItemData { }
 public class GoodsBean { }
+public class NoticeData { }
 public class HeroProItemData { }
 public class PetBaseData { }
 public class PetItemData { }

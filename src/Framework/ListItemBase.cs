@@ -33,10 +33,26 @@ public class ListItemBase : MonoBehaviour
 */
 public class TableView : MonoBehaviour
 {
-    public IList<object> dataSource = new List<object>();
+    private System.Collections.IList source = new List<object>();
     public int MaxItemCount;
     private ListItemBase template;
     private Vector3 size;
+
+    // 旧接口：换数据即重建单元，模板为列表下的第一个单元
+    public System.Collections.IList dataSource
+    {
+        get { return source; }
+        set
+        {
+            if (template == null)
+            {
+                template = GetComponentInChildren<ListItemBase>();
+                if (template != null)
+                    template.gameObject.SetActive(false);
+            }
+            SetDataAndTemplate(new List<object>(System.Linq.Enumerable.Cast<object>(value)));
+        }
+    }
 
     public void SetSize(Vector3 size)
     {
@@ -56,8 +72,9 @@ public class TableView : MonoBehaviour
     public void SetDataAndTemplate<T>(List<T> list)
     {
         foreach (Transform child in transform)
-            DestroyImmediate(child.gameObject);
-        dataSource = new List<object>();
+            if (template == null || child != template.transform)
+                DestroyImmediate(child.gameObject);
+        source = new List<object>();
         AppendData(list);
     }
 
@@ -66,17 +83,26 @@ public class TableView : MonoBehaviour
         foreach (T data in list)
         {
             GameObject go = (GameObject)Instantiate(template.gameObject);
-            go.name = dataSource.Count.ToString();
+            go.name = source.Count.ToString();
             go.transform.parent = transform;
-            go.transform.localPosition = new Vector3(0, -size.y * dataSource.Count, 0);
+            go.transform.localPosition = new Vector3(0, -size.y * source.Count, 0);
             go.SetActive(true);
-            dataSource.Add(data);
+            source.Add(data);
             go.GetComponent<ListItemBase>().SetItemCellData(data);
         }
-        MaxItemCount = dataSource.Count;
+        MaxItemCount = source.Count;
     }
 
     public void ResetListPos()
     {
+    }
+}
+
+public class TableviewDef
+{
+    public enum enumShowingType
+    {
+        normalShowing,
+        smallShowing,
     }
 }

@@ -39,11 +39,36 @@ public class NotifyTypes
 {
     public const string CloseUI = "CloseUI";
     public const string CommonCloseUI = "CommonCloseUI";
+    public const string EquipList = "EquipList";
+    public const string EquipShardList = "EquipShardList";
+    public const string EquipExpand = "EquipExpand";
+    public const string EquipExpandRsp = "EquipExpandRsp";
+    public const string EquipShardExpand = "EquipShardExpand";
+    public const string EquipShardExpandRsp = "EquipShardExpandRsp";
+    public const string EquipShardCompound = "EquipShardCompound";
+    public const string EquipComponse = "EquipComponse";
+    public const string ItemRefrsh = "ItemRefrsh";
+    public const string ShowNoticeConfirm = "ShowNoticeConfirm";
+    public const string ShopUI = "ShopUI";
+    public const string EquipSellUI = "EquipSellUI";
+    public const string ItemYinDaoUI = "ItemYinDaoUI";
+    public const string EquipInfoUI = "EquipInfoUI";
+    public const string EquipUpUI = "EquipUpUI";
+    public const string EquipRinseUI = "EquipRinseUI";
+    public const string EquipChangeUI = "EquipChangeUI";
+    public const string CommonChoose = "CommonChoose";
+    public const string UnEquipRsp = "UnEquipRsp";
+    public const string UnEquipUI = "UnEquipUI";
+    public const string RefreshMoney = "RefreshMoney";
+    public const string EquipRefineRsp = "EquipRefineRsp";
+    public const string EquipRefineOp = "EquipRefineOp";
+    public const string ShowSmallBagAlready = "ShowSmallBagAlready";
 }
 
 public class CommandName
 {
     public const string SHOW_FLYTIPS = "SHOW_FLYTIPS";
+    public const string SHOULD_OPEN_HELP = "SHOULD_OPEN_HELP";
 }
 
 public class ManagerName

@@ -36,6 +36,30 @@ public class NetworkService
         });
     }
 
+    // 另一种发送：消息的公有字段作为请求内容，回复以消息 "Rsp." + 命令 送出；出错时显示错误并解除等待
+    public static void Send(object msg, RequestCmd cmd)
+    {
+        Dictionary<string, object> body = new Dictionary<string, object>();
+        if (msg != null)
+            foreach (System.Reflection.FieldInfo field in msg.GetType().GetFields())
+                body[field.Name] = field.GetValue(msg);
+        Instance.Request(cmd.ToString(), body, answer =>
+        {
+            if (answer.ContainsKey("error"))
+            {
+                Utils.DoResponseRequestMes(cmd);
+                MessageTipsUI.ShowTips((string)answer["error"]);
+                return;
+            }
+            AppFacade.GetInstance().SendNotification(ResponseName(cmd), answer);
+        });
+    }
+
+    public static string ResponseName(RequestCmd cmd)
+    {
+        return "Rsp." + cmd;
+    }
+
     public void Update()
     {
         List<System.Action> ready = answers;

@@ -28,6 +28,7 @@ public class UIManager
                 AppFacade.GetInstance().RegisterUINotification(name, n => OpenUI(n.Name, n.Body));
         }
         AppFacade.GetInstance().RegisterUINotification(CommandName.SHOW_FLYTIPS, n => MessageTipsUI.ShowTips((string)((object[])n.Body)[0]));
+        AppFacade.GetInstance().RegisterUINotification(NotifyTypes.ShowNoticeConfirm, n => GlobalInstanceFunction.Instance.ShowNoticeConfirm((object[])n.Body));
         AppFacade.GetInstance().RegisterUINotification(NotifyTypes.CommonCloseUI, n => CloseUI(((object[])n.Body)[0].ToString()));
     }
 

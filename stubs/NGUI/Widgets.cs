@@ -7,6 +7,7 @@ public class UIWidget : MonoBehaviour
 {
     public Color color = Color.white;
     public int depth;
+    public Vector2 localSize;
     public float alpha { get { return color.a; } set { color.a = value; } }
     public void MakePixelPerfect() { }
     public enum Pivot { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }

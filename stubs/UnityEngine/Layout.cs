@@ -50,9 +50,11 @@ namespace UnityEngine
                 if (f.FieldType.IsArray)
                 {
                     Type et = f.FieldType.GetElementType();
-                    int count = fs.ValueKind == JsonValueKind.Object && fs.TryGetProperty("count", out JsonElement c) ? c.GetInt32() : 0;
+                    JsonElement names = fs.ValueKind == JsonValueKind.Object && fs.TryGetProperty("names", out JsonElement ns) ? ns : default;
+                    int count = names.ValueKind == JsonValueKind.Array ? names.GetArrayLength()
+                        : fs.ValueKind == JsonValueKind.Object && fs.TryGetProperty("count", out JsonElement c) ? c.GetInt32() : 0;
                     Array arr = Array.CreateInstance(et, count);
-                    for (int i = 0; i < count; i++) arr.SetValue(Child(go, childName + i, et, fs, stack), i);
+                    for (int i = 0; i < count; i++) arr.SetValue(Child(go, names.ValueKind == JsonValueKind.Array ? names[i].GetString() : childName + i, et, fs, stack), i);
                     f.SetValue(comp, arr);
                 }
                 else f.SetValue(comp, Child(go, childName, f.FieldType, fs, stack));
@@ -63,10 +65,15 @@ namespace UnityEngine
 
         static object Child(GameObject parent, string name, Type type, JsonElement spec, Stack<Type> stack)
         {
-            GameObject child = new GameObject(name);
-            child.transform.SetParent(parent.transform);
+            // a field naming an object built for an earlier field shares that object (e.g. a button that is also a checkbox)
+            Transform found = parent.transform.Find(name);
+            GameObject child = found != null ? found.gameObject : new GameObject(name);
+            if (found == null) child.transform.SetParent(parent.transform);
+            if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("type", out JsonElement tp)) type = FindType(tp.GetString());
             object value = type == typeof(GameObject) ? child : (object)BuildInto(child, type, stack);
             if (type == typeof(GameObject)) child.recipe = null;
+            if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("with", out JsonElement w)) child.AddComponent(FindType(w.GetString()));
+            if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("text", out JsonElement tx)) value.GetType().GetField("text").SetValue(value, tx.GetString());
             if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("children", out JsonElement kids))
                 foreach (JsonProperty k in kids.EnumerateObject())
                 {

@@ -101,6 +101,11 @@ namespace UnityEngine
         }
         public void BroadcastMessage(string method) { SendMessage(method); }
 
+        public static GameObject[] FindGameObjectsWithTag(string tag)
+        {
+            return PlayerLoop.AllComponents().OfType<Transform>().Select(t => t.gameObject).Where(g => g.tag == tag).ToArray();
+        }
+
         public static GameObject Find(string path)
         {
             foreach (GameObject root in PlayerLoop.roots.ToArray())

@@ -160,7 +160,7 @@ public class PlayerModule : BaseObject, ILoadServerSourceData
 
 	public void LoadServerSource(Dictionary<string, object> jsonData)
 	{
-		
+		LoadPlayerWalletEntity(jsonData);
 	}
 
 	public void ResetServerSource()
@@ -175,7 +175,11 @@ public class PlayerModule : BaseObject, ILoadServerSourceData
 	
 	public void LoadPlayerWalletEntity(Dictionary<string, object> jd)
 	{
-		
+		object coin;
+		if (jd.TryGetValue("silver", out coin))
+			PlayerModel.SliverCoinCount = System.Convert.ToInt64(coin);
+		if (jd.TryGetValue("gold", out coin))
+			PlayerModel.GoldCoinCount = System.Convert.ToInt64(coin);
 	}
 	
 	public void LoadPlayerStatusEntityData(Dictionary<string, object> jd)

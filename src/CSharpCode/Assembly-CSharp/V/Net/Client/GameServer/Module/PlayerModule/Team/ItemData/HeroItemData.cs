@@ -7,6 +7,8 @@ public class HeroItemData : ItemData
 
 	private int[] expMultipleValue;
 
+	public CardData cardData;
+
 	public HeroItemData(long heroId, int level, int classLevel, int exp, int templateId, Dictionary<int, long> equipList)
 	{
 	}

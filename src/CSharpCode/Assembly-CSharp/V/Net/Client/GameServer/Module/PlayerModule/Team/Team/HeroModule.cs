@@ -32,6 +32,7 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	public void LoadServerSource(Dictionary<string, object> jsonData)
 	{
+		LoadHeroListData(jsonData);
 	}
 
 	public void ResetServerSource()
@@ -40,6 +41,24 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	private void LoadHeroListData(Dictionary<string, object> jd)
 	{
+		dicAllHeroList = new Dictionary<long, HeroItemData>();
+		object heroes;
+		if (!jd.TryGetValue("heroes", out heroes))
+			return;
+		foreach (Dictionary<string, object> hero in (object[])heroes)
+		{
+			long heroId = System.Convert.ToInt64(hero["heroId"]);
+			int templateId = System.Convert.ToInt32(hero["templateId"]);
+			HeroItemData item = new HeroItemData(heroId, System.Convert.ToInt32(hero["level"]), 0, 0, templateId, null);
+			item.cardData = PrototypeManager.Instance.GetPrototype<CardData>(templateId);
+			dicAllHeroList[heroId] = item;
+		}
+	}
+
+	public HeroItemData GetHeroDataByID(long heroId)
+	{
+		HeroItemData hero;
+		return dicAllHeroList != null && dicAllHeroList.TryGetValue(heroId, out hero) ? hero : null;
 	}
 
 	private void LoadHeroShardListData(Dictionary<string, object> jd)
