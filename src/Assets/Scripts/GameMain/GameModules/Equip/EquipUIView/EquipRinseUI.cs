@@ -420,6 +420,7 @@ public class EquipRinseUI : BaseUI
     {
         foreach (UIButton button in ButtonDictionary)
         {
+            if (button.gameObject != obj.gameObject) continue;
             if (button.name == "Button_Rinse_DoRinse")
             {
                 if (Utils.IsResponeWaitingRequest(RequestCmd.EquipRinseDoData) == false)
