@@ -612,7 +612,7 @@ public class EquipRinseUI : BaseUI
                     }
 
                     //消耗展示
-                    if (0 == currRinseType)
+                    if (1 == currRinseType)
                     {
                         //消耗1次洗炼石
                         label_CostStoneNum1.gameObject.SetActive(true);
@@ -630,7 +630,7 @@ public class EquipRinseUI : BaseUI
                         label_CostStoneNum1.color = mycolor;
                         sprite_RinseCount.spriteName = string.Format("jiahao_{0}", (0));
                     }
-                    else if (1 == currRinseType)
+                    else if (2 == currRinseType)
                     {
                         //消耗10银洗炼币
                         label_CostStoneNum1.enabled = false;
@@ -638,7 +638,7 @@ public class EquipRinseUI : BaseUI
                         label_CostStoneNum3.gameObject.SetActive(false);
                         sprite_RinseCount.spriteName = string.Format("jiahao_{0}", (10 % 10 == 0) ? (9) : (100 - ((10 / 10) % 10)));
                     }
-                    else if (2 == currRinseType)
+                    else if (3 == currRinseType)
                     {
                         //消耗50金洗炼币
                         label_CostStoneNum1.gameObject.SetActive(false);
