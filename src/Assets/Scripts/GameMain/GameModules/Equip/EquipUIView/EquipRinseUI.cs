@@ -189,7 +189,7 @@ public class EquipRinseUI : BaseUI
         SetStarNum(source.equipStar);
 
         checkbox_RinseSliver.transform.FindChild("label").GetComponent<UILabel>().text = LanguageTools.GetLanguageInfoDesc(114110);
-        checkbox_RinseGold.transform.FindChild("label").GetComponent<UILabel>().text = LanguageTools.GetLanguageInfoDesc(114110);
+        checkbox_RinseGold.transform.FindChild("label").GetComponent<UILabel>().text = LanguageTools.GetLanguageInfoDesc(114111);
         label_CostStoneNum1.text = 1.ToString();
         label_CostStoneNum2.text = 10.ToString();
         label_CostStoneNum3.text = 50.ToString();
