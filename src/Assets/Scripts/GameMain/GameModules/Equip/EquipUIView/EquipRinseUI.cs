@@ -218,7 +218,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictWeaponBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictWeaponBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictWeaponBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
@@ -229,7 +229,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictClothingBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictClothingBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictClothingBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
@@ -240,7 +240,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictHelmetBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictHelmetBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictHelmetBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
@@ -251,7 +251,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictNecklaceBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictNecklaceBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictNecklaceBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
