@@ -22,6 +22,7 @@ public class EquipShardSellUICell : ListItemBase
         set
         {
             source = value;
+            Show();
         }
     }
 
