@@ -80,7 +80,7 @@ public class EquipShardSellUICell : ListItemBase
     {
         if (equipsModule.IsForbiddenSellShard(source.cardIndex))
         {
-            checkBox_Select.SetSelected(true);
+            checkBox_Select.SetSelected(false);
             GlobalInstanceFunction.Instance.SelectShowTips(LanguageTools.GetLanguageInfoDesc(114210));
 
         }

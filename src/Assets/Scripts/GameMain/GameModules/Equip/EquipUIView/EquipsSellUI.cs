@@ -93,7 +93,7 @@ public class EquipSellUICell : ListItemBase
     {
         if (equipsModule.IsForbiddenSell(Source.equipId))
         {
-            checkBox_Select.SetSelected(true);
+            checkBox_Select.SetSelected(false);
             GlobalInstanceFunction.Instance.SelectShowTips(LanguageTools.GetLanguageInfoDesc(114209));
 
         }
