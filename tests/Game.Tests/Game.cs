@@ -37,6 +37,12 @@ public static class Game
         return Find(path).GetComponent<T>();
     }
 
+    /// <summary>A list cell built from its prefab, as a list does.</summary>
+    public static T Cell<T>() where T : Component
+    {
+        return ((GameObject)Object.Instantiate(Resources.Load(typeof(T).Name))).GetComponent<T>();
+    }
+
     public static System.Collections.Generic.KeyValuePair<string, object> LastRequest()
     {
         return NetworkService.Instance.Server.Received.Last();
