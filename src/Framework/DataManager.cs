@@ -17,7 +17,7 @@ public class DataManager
 
     public int GetGold
     {
-        get { return CurDataPlayer.Gold; }
+        get { return (int)PlayerModel.GoldCoinCount; }
     }
 
     public int GetGiftGold
@@ -28,7 +28,6 @@ public class DataManager
 
 public class DataPlayer
 {
-    public int Gold;
     public int GiftGold;
     public PlayerGiftPack GiftPack = new PlayerGiftPack();
 }

@@ -39,14 +39,14 @@ public partial class GameServer
             shards[shardId] = num - recipe.ComposeNum;
             object[] heroes = (object[])hero["heroes"];
             long id = heroes.Length + 1;
-            hero["heroes"] = heroes.Append(new Dictionary<string, object> { { "id", id }, { "templateId", recipe.TargetId }, { "level", 1 }, { "classLevel", 1 } }).ToArray();
+            hero["heroes"] = heroes.Append(new Dictionary<string, object> { { "heroId", id }, { "templateId", recipe.TargetId }, { "level", 1 }, { "classLevel", 1 } }).ToArray();
             return new Dictionary<string, object> { { "result", 0 }, { "shardId", (int)req["shardId"] }, { "num", shards[shardId] }, { "heroId", id } };
         });
         // 英雄进阶：换成原型的下一阶，阶级加一
         On("advanceHero", req =>
         {
             Dictionary<string, object> hero = ((object[])Part("Hero")["heroes"]).Cast<Dictionary<string, object>>()
-                .FirstOrDefault(h => System.Convert.ToInt64(h["id"]) == System.Convert.ToInt64(req["heroId"]));
+                .FirstOrDefault(h => System.Convert.ToInt64(h["heroId"]) == System.Convert.ToInt64(req["heroId"]));
             if (hero == null)
                 return new Dictionary<string, object> { { "result", 1 }, { "error", "没有这个英雄" } };
             HeroPrototype prototype = PrototypeManager.Instance.GetPrototype<HeroPrototype>((int)hero["templateId"]);

@@ -195,7 +195,7 @@ public class HeroTests
     {
         Game.Start();
         HeroEquipDropUI ui = (HeroEquipDropUI)UIManager.Instance.OpenUI(EnumUIType.HeroEquipDropUI);
-        ui.SetEquipDropUIData(new EquipShardItemData(7, 40101), EnumUIType.None);
+        ui.SetEquipDropUIData(new EquipShardItemData { shardCount = 7, cardId = 40101 }, EnumUIType.None);
         Game.Frames(2);
         Assert.Equal("青龙偃月刀", ui.label_Name.text);
         Assert.Equal("OrangeEquip", ui.sprite_HeadBack.spriteName);

@@ -175,10 +175,13 @@ public class PlayerModule : BaseObject, ILoadServerSourceData
 	
 	public void LoadPlayerWalletEntity(Dictionary<string, object> jd)
 	{
+		object coin;
+		if (jd.TryGetValue("silver", out coin))
+			PlayerModel.SliverCoinCount = System.Convert.ToInt64(coin);
+		if (jd.TryGetValue("gold", out coin))
+			PlayerModel.GoldCoinCount = System.Convert.ToInt64(coin);
 		DataPlayer player = DataManager.Instance.CurDataPlayer;
 		object value;
-		if (jd.TryGetValue("gold", out value))
-			player.Gold = System.Convert.ToInt32(value);
 		if (jd.TryGetValue("giftGold", out value))
 			player.GiftGold = System.Convert.ToInt32(value);
 		if (jd.TryGetValue("giftPack", out value))

@@ -189,7 +189,7 @@ public class EquipRinseUI : BaseUI
         SetStarNum(source.equipStar);
 
         checkbox_RinseSliver.transform.FindChild("label").GetComponent<UILabel>().text = LanguageTools.GetLanguageInfoDesc(114110);
-        checkbox_RinseGold.transform.FindChild("label").GetComponent<UILabel>().text = LanguageTools.GetLanguageInfoDesc(114110);
+        checkbox_RinseGold.transform.FindChild("label").GetComponent<UILabel>().text = LanguageTools.GetLanguageInfoDesc(114111);
         label_CostStoneNum1.text = 1.ToString();
         label_CostStoneNum2.text = 10.ToString();
         label_CostStoneNum3.text = 50.ToString();
@@ -218,7 +218,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictWeaponBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictWeaponBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictWeaponBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
@@ -229,7 +229,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictClothingBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictClothingBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictClothingBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
@@ -240,7 +240,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictHelmetBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictHelmetBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictHelmetBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
@@ -251,7 +251,7 @@ public class EquipRinseUI : BaseUI
                 {
                     if (dictNecklaceBasePro.ContainsKey(source.propertyIdList[i]))
                     {
-                        label_PropChanValue[i].text = string.Format("{0}{1}", source.propertyValueList[i], dictNecklaceBasePro[source.propertyIdList[i]]);
+                        label_PropChanValue[i].text = (source.propertyValueList[i] + dictNecklaceBasePro[source.propertyIdList[i]]).ToString();
                     }
                     else
                     {
@@ -420,6 +420,7 @@ public class EquipRinseUI : BaseUI
     {
         foreach (UIButton button in ButtonDictionary)
         {
+            if (button.gameObject != obj.gameObject) continue;
             if (button.name == "Button_Rinse_DoRinse")
             {
                 if (Utils.IsResponeWaitingRequest(RequestCmd.EquipRinseDoData) == false)
@@ -611,7 +612,7 @@ public class EquipRinseUI : BaseUI
                     }
 
                     //消耗展示
-                    if (0 == currRinseType)
+                    if (1 == currRinseType)
                     {
                         //消耗1次洗炼石
                         label_CostStoneNum1.gameObject.SetActive(true);
@@ -629,7 +630,7 @@ public class EquipRinseUI : BaseUI
                         label_CostStoneNum1.color = mycolor;
                         sprite_RinseCount.spriteName = string.Format("jiahao_{0}", (0));
                     }
-                    else if (1 == currRinseType)
+                    else if (2 == currRinseType)
                     {
                         //消耗10银洗炼币
                         label_CostStoneNum1.enabled = false;
@@ -637,7 +638,7 @@ public class EquipRinseUI : BaseUI
                         label_CostStoneNum3.gameObject.SetActive(false);
                         sprite_RinseCount.spriteName = string.Format("jiahao_{0}", (10 % 10 == 0) ? (9) : (100 - ((10 / 10) % 10)));
                     }
-                    else if (2 == currRinseType)
+                    else if (3 == currRinseType)
                     {
                         //消耗50金洗炼币
                         label_CostStoneNum1.gameObject.SetActive(false);

@@ -32,6 +32,7 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	public void LoadServerSource(Dictionary<string, object> jsonData)
 	{
+		LoadHeroListData(jsonData);
 		LoadHeroShardListData(jsonData);
 	}
 
@@ -41,6 +42,24 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 
 	private void LoadHeroListData(Dictionary<string, object> jd)
 	{
+		dicAllHeroList = new Dictionary<long, HeroItemData>();
+		object heroes;
+		if (!jd.TryGetValue("heroes", out heroes))
+			return;
+		foreach (Dictionary<string, object> hero in (object[])heroes)
+		{
+			long heroId = System.Convert.ToInt64(hero["heroId"]);
+			int templateId = System.Convert.ToInt32(hero["templateId"]);
+			HeroItemData item = new HeroItemData(heroId, System.Convert.ToInt32(hero["level"]), 0, 0, templateId, null);
+			item.cardData = PrototypeManager.Instance.GetPrototype<CardData>(templateId);
+			dicAllHeroList[heroId] = item;
+		}
+	}
+
+	public HeroItemData GetHeroDataByID(long heroId)
+	{
+		HeroItemData hero;
+		return dicAllHeroList != null && dicAllHeroList.TryGetValue(heroId, out hero) ? hero : null;
 	}
 
 	private void LoadHeroShardListData(Dictionary<string, object> jd)
@@ -116,7 +135,7 @@ public class HeroModule : BaseObject, ILoadServerSourceData
 			return;
 		}
 		Dictionary<string, object> hero = (Dictionary<string, object>)jd["hero"];
-		HeroItemData data = new HeroItemData(System.Convert.ToInt64(hero["id"]), (int)hero["level"], (int)hero["classLevel"], 0, (int)hero["templateId"], null);
+		HeroItemData data = new HeroItemData(System.Convert.ToInt64(hero["heroId"]), (int)hero["level"], (int)hero["classLevel"], 0, (int)hero["templateId"], null);
 		AppFacade.GetInstance().SendNotification(NotifyTypes.AdvanceHeroData, data);
 	}
 
