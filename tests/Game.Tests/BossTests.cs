@@ -25,6 +25,10 @@ public class BossTests
     public void LoginGivesOpenBossAndSummedDrops()
     {
         Game.Start();
+        ServerBoss["isOpen"] = true;
+        ServerBoss["closeAt"] = Time.time + 600;
+        Module.ResetServerSource();
+        Module.LoadServerSource((Dictionary<string, object>)NetworkService.Instance.Server.Handle("login", null)["Boss"]);
         Assert.Equal(30, Module.bossLevel);
         Assert.NotNull(Module.bossUnLockData);
         Assert.Equal(5, Module.goodsList[10001].Count);
