@@ -46,14 +46,26 @@ public class UICheckbox : MonoBehaviour
     public ButtonEventHandler clickHandler;
     public ButtonEventHandler callBackFuncBool;
 
-    public bool value { get { return isChecked; } set { isChecked = value; } }
-    public bool isChecked_ { get { return isChecked; } }
+    /// <summary>Checkboxes under the same radio root are exclusive, and a checked one stays checked when clicked.</summary>
+    public Transform radioButtonRoot { get; set; }
 
-    public void SetSelected(bool selected) { isChecked = selected; }
+    public bool value
+    {
+        get { return isChecked; }
+        set
+        {
+            isChecked = value;
+            if (value && radioButtonRoot != null)
+                foreach (UICheckbox other in radioButtonRoot.GetComponentsInChildren<UICheckbox>(true))
+                    if (other != this) other.isChecked = false;
+        }
+    }
+
+    public void SetSelected(bool selected) { value = selected; }
 
     void OnClick()
     {
-        isChecked = !isChecked;
+        if (radioButtonRoot == null || !isChecked) value = !isChecked;
         if (clickHandler != null) clickHandler(ButtonScript.Get(gameObject), isChecked, null, null);
         if (callBackFuncBool != null) callBackFuncBool(ButtonScript.Get(gameObject), isChecked, null, null);
     }

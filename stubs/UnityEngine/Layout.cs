@@ -77,6 +77,7 @@ namespace UnityEngine
             Kids(child, spec, stack);
             if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("active", out JsonElement a)) child.selfActive = a.GetBoolean();
             if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("enabled", out JsonElement en) && value is Behaviour b) b.enabled = en.GetBoolean();
+            if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("radio", out JsonElement r) && r.GetBoolean()) child.GetComponent<UICheckbox>().radioButtonRoot = parent.transform;
             return value;
         }
 

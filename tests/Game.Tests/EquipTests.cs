@@ -58,6 +58,10 @@ public class EquipTests
         Game.Click("MessageTipsUI/button_Yes");
         Assert.Equal("EquipShardExpand", Game.LastRequest().Key);
         Assert.Equal("铁盔碎片", Text("EquipUIManager/equipShardTabView/2/label_Name"));
+
+        Game.Click("EquipUIManager/Button_EquipList");
+        Assert.True(Game.Find("EquipUIManager/panel_EquipList").activeSelf);
+        Assert.False(Game.Find("EquipUIManager/panel_EquipSoulList").activeSelf);
     }
 
     [Fact]
