@@ -87,10 +87,13 @@ public class BaseUI : MonoBehaviour
 
     internal void Close()
     {
+        released = true;
         OnRelease();
         OnPlayCloseUIAudio();
         Destroy(gameObject);
     }
+
+    private bool released;
 
     void Start()
     {
@@ -102,8 +105,14 @@ public class BaseUI : MonoBehaviour
         OnUpdate(Time.deltaTime);
     }
 
+    //界面自己销毁（不经 UIManager）时也要释放
     void OnDestroy()
     {
+        if (!released)
+        {
+            released = true;
+            OnRelease();
+        }
         OnDoDestroy();
     }
 

@@ -110,6 +110,9 @@ public class EquipTests
         Assert.Equal(501L, Body()["heroId"]);
         Assert.Equal("卸下装备成功", Tip());
         Assert.Null(Game.Find("EquipInfoUI"));
+        UIManager.Instance.CloseUI("MessageTipsUI");
+        AppFacade.GetInstance().SendNotification(NotifyTypes.UnEquipRsp, null);   // the destroyed window no longer listens
+        Assert.False(UIManager.Instance.IsOpen("MessageTipsUI"));
         Assert.Equal(0, equips.GetEquipById(1001).heroId);
         Assert.Equal("未装备", Text("EquipUIManager/equipTableView/0/label_equipHero"));
     }
