@@ -7,8 +7,9 @@ public class OfficialEventsTests
 {
     const string Panel = "OfficialEventsDrawPayUI";
 
-    /// <summary>Puts the player's event and month-card state back as player.json has it, server and client, as login does.</summary>
-    static void ResetState(int monthCardDays)
+    /// <summary>Puts the player's event and month-card state back as player.json has it, server and client, as login does;
+    /// the test's own call sets the month card and the draws a recharge would have given on the first card.</summary>
+    static void ResetState(int monthCardDays, int rechargeDraws = 0)
     {
         Game.Start();
         GameServer server = NetworkService.Instance.Server;
@@ -16,6 +17,7 @@ public class OfficialEventsTests
         foreach (string key in new[] { "OfficialEvents", "MonthCard", "OfficialFestival" })
             server.State[key] = fresh.State[key];
         server.Part("MonthCard")["monthCardDays"] = monthCardDays;
+        ((Dictionary<string, object>)((object[])server.Part("OfficialEvents")["chargeActive"])[0])["times"] = rechargeDraws;
         ModuleManager.Instance.FindModule<OfficialEventsModule>().LoadServerSource(server.Part("OfficialEvents"));
         ModuleManager.Instance.FindModule<MonthCardModule>().LoadServerSource(server.Part("MonthCard"));
     }
@@ -27,7 +29,7 @@ public class OfficialEventsTests
     [Fact]
     public void TabShowsCardAndDrawThenClaimRefreshPanel()
     {
-        ResetState(30);
+        ResetState(30, 2);
         UIManager.Instance.OpenUI(Panel);
         Game.Frames(2);
         Assert.Equal("常规", Game.Find(Panel + "/Checkbox_01/Label").GetComponent<TextMesh>().text);
@@ -67,7 +69,7 @@ public class OfficialEventsTests
     [Fact]
     public void ButtonFitsCardState()
     {
-        ResetState(0);
+        ResetState(0, 2);
         OfficialEventsModule module = ModuleManager.Instance.FindModule<OfficialEventsModule>();
         object[] cards = (object[])NetworkService.Instance.Server.Part("OfficialEvents")["chargeActive"];
         ((Dictionary<string, object>)cards[1])["times"] = 0;
@@ -96,7 +98,7 @@ public class OfficialEventsTests
     [Fact]
     public void ServerRefusalIsShownAndStateKept()
     {
-        ResetState(0);
+        ResetState(0, 2);
         ModuleManager.Instance.FindModule<OfficialEventsModule>().Operate_CS_OPERATE_FLAG_FUN_REQ((int)CS_OPERATE_FLAG.COLORFUL_EGG, 1);
         Game.Frames(2);
         Assert.Equal("需要周卡或月卡", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
