@@ -31,7 +31,10 @@ public class NetworkService
         Dictionary<string, object> answer = server.Handle(cmd, body);
         answers.Add(() =>
         {
-            if (onAnswer != null)
+            //服务器不认识的请求：显示错误
+            if (answer.ContainsKey("unknown"))
+                MessageTipsUI.ShowTips((string)answer["error"]);
+            else if (onAnswer != null)
                 onAnswer(answer);
         });
     }

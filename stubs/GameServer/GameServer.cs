@@ -53,7 +53,7 @@ public partial class GameServer
         Received.Add(new KeyValuePair<string, object>(cmd, body));
         Func<Dictionary<string, object>, Dictionary<string, object>> handler;
         if (!handlers.TryGetValue(cmd, out handler))
-            return new Dictionary<string, object> { { "result", -1 }, { "error", "unknown request " + cmd } };
+            return new Dictionary<string, object> { { "result", -1 }, { "error", "unknown request " + cmd }, { "unknown", true } };
         return handler(body ?? new Dictionary<string, object>());
     }
 

@@ -17,6 +17,18 @@ public class StartTests
     }
 
     [Fact]
+    public void AnUnknownRequestIsRefusedAndShown()
+    {
+        Game.Start();
+        bool answered = false;
+        NetworkService.Instance.Request("noSuchRequest", null, answer => answered = true);
+        Game.Frames(1);
+        Assert.False(answered);
+        Assert.Equal("unknown request noSuchRequest", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        UIManager.Instance.CloseUI("MessageTipsUI");
+    }
+
+    [Fact]
     public void EveryScreenOpensAndCloses()
     {
         Game.Start();
