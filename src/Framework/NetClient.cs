@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Reflection;
-
 /*
     按编号发协议消息：交给唯一的网络客户端 NetworkService，回复以消息名发出通知
 */
@@ -16,10 +13,7 @@ public class NetClient
     public void SendMessage(ushort msgId, object msg)
     {
         string cmd = ((GameMessage)msgId).ToString();
-        Dictionary<string, object> body = new Dictionary<string, object>();
-        foreach (FieldInfo field in msg.GetType().GetFields())
-            body[field.Name] = field.GetValue(msg);
-        NetworkService.Instance.Request(cmd, body, answer =>
+        NetworkService.Instance.Request(cmd, NetworkService.FieldsToBody(msg), answer =>
         {
             if (System.Convert.ToInt32(answer["result"]) != 1)
                 MessageTipsUI.ShowTips(answer.ContainsKey("error") ? answer["error"].ToString() : cmd);

@@ -42,11 +42,7 @@ public class NetworkService
     // 另一种发送：消息的公有字段作为请求内容，回复以消息 "Rsp." + 命令 送出；出错时显示错误并解除等待
     public static void Send(object msg, RequestCmd cmd)
     {
-        Dictionary<string, object> body = new Dictionary<string, object>();
-        if (msg != null)
-            foreach (System.Reflection.FieldInfo field in msg.GetType().GetFields())
-                body[field.Name] = field.GetValue(msg);
-        Instance.Request(cmd.ToString(), body, answer =>
+        Instance.Request(cmd.ToString(), FieldsToBody(msg), answer =>
         {
             if (answer.ContainsKey("error"))
             {
@@ -56,6 +52,16 @@ public class NetworkService
             }
             AppFacade.GetInstance().SendNotification(ResponseName(cmd), answer);
         });
+    }
+
+    // 消息的公有字段作为请求内容
+    public static Dictionary<string, object> FieldsToBody(object msg)
+    {
+        Dictionary<string, object> body = new Dictionary<string, object>();
+        if (msg != null)
+            foreach (System.Reflection.FieldInfo field in msg.GetType().GetFields())
+                body[field.Name] = field.GetValue(msg);
+        return body;
     }
 
     public static string ResponseName(RequestCmd cmd)

@@ -15,7 +15,16 @@ namespace UnityEngine
 
         public static string Folder = Path.Combine(AppContext.BaseDirectory, "data", "layouts");
 
+        static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
+
         public static Type FindType(string name)
+        {
+            Type type;
+            if (!types.TryGetValue(name, out type)) types[name] = type = Search(name);
+            return type;
+        }
+
+        static Type Search(string name)
         {
             return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
                 .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
