@@ -46,7 +46,7 @@ public class TableView : MonoBehaviour
         {
             if (template == null)
             {
-                template = GetComponentInChildren<ListItemBase>();
+                template = System.Linq.Enumerable.FirstOrDefault(GetComponentsInChildren<ListItemBase>(true));
                 if (template != null)
                     template.gameObject.SetActive(false);
             }

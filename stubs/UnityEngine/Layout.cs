@@ -75,9 +75,12 @@ namespace UnityEngine
         static object Child(GameObject parent, string name, Type type, JsonElement spec, Stack<Type> stack)
         {
             // a field naming an object built for an earlier field shares that object (e.g. a button that is also a checkbox)
-            Transform found = parent.transform.Find(name);
-            GameObject child = found != null ? found.gameObject : new GameObject(name);
-            if (found == null) child.transform.SetParent(parent.transform);
+            // a name "holder/name" puts the object under another object of the prefab (e.g. a list under its panel)
+            Transform holder = parent.transform;
+            for (int slash; (slash = name.IndexOf('/')) >= 0; name = name.Substring(slash + 1))
+                holder = holder.Find(name.Substring(0, slash)) ?? Attach(new GameObject(name.Substring(0, slash)), holder);
+            Transform found = holder.Find(name);
+            GameObject child = found != null ? found.gameObject : Attach(new GameObject(name), holder).gameObject;
             if (spec.ValueKind == JsonValueKind.Object && spec.TryGetProperty("type", out JsonElement tp)) type = FindType(tp.GetString());
             object value = type == typeof(GameObject) ? child : (object)BuildInto(child, type, stack);
             if (type == typeof(GameObject)) child.recipe = null;
@@ -90,7 +93,13 @@ namespace UnityEngine
             return value;
         }
 
-        // "children": { "name": "Type" } or, nested, { "name": { "children": { … } } }
+        static Transform Attach(GameObject go, Transform holder)
+        {
+            go.transform.SetParent(holder);
+            return go.transform;
+        }
+
+        // "children": { "name": "Type" } or { "name": { "type": "Type", "active": false, "children": { … } } }
         static void Kids(GameObject parent, JsonElement spec, Stack<Type> stack)
         {
             if (spec.ValueKind != JsonValueKind.Object || !spec.TryGetProperty("children", out JsonElement kids)) return;
@@ -98,9 +107,11 @@ namespace UnityEngine
             {
                 GameObject g = new GameObject(k.Name);
                 g.transform.SetParent(parent.transform);
-                string type = k.Value.ValueKind == JsonValueKind.String ? k.Value.GetString() : "GameObject";
+                string type = k.Value.ValueKind == JsonValueKind.String ? k.Value.GetString()
+                    : k.Value.TryGetProperty("type", out JsonElement t) ? t.GetString() : "GameObject";
                 if (type != "GameObject") BuildInto(g, FindType(type), stack);
                 Kids(g, k.Value, stack);
+                if (k.Value.ValueKind == JsonValueKind.Object && k.Value.TryGetProperty("active", out JsonElement a)) g.selfActive = a.GetBoolean();
             }
         }
 

@@ -32,7 +32,7 @@ public class EquipTests
     static void OpenRinse(int row)
     {
         UIManager.Instance.OpenUI("EquipUIManager", EnumEquipUIListType.MyEquipment);
-        Game.Click("EquipUIManager/equipTableView/" + row + "/button_Xilian");
+        Game.Click("EquipUIManager/panel_EquipList/equipTableView/" + row + "/button_Xilian");
     }
 
     [Fact]
@@ -40,24 +40,24 @@ public class EquipTests
     {
         Fresh();
         UIManager.Instance.OpenUI("EquipUIManager", EnumEquipUIListType.MyEquipment);
-        Assert.Equal("青龙偃月刀", Text("EquipUIManager/equipTableView/0/label_Name"));
-        Assert.Equal("关羽", Text("EquipUIManager/equipTableView/0/label_equipHero"));
-        Assert.Equal("[C800FF]史诗[-]", Text("EquipUIManager/equipTableView/0/label_Pingzhi"));
-        Assert.Equal("1.5%", Text("EquipUIManager/equipTableView/0/label_PropValue2"));
-        Assert.Equal("未装备", Text("EquipUIManager/equipTableView/1/label_equipHero"));
-        Assert.Null(Game.Find("EquipUIManager/equipTableView/3"));
+        Assert.Equal("青龙偃月刀", Text("EquipUIManager/panel_EquipList/equipTableView/0/label_Name"));
+        Assert.Equal("关羽", Text("EquipUIManager/panel_EquipList/equipTableView/0/label_equipHero"));
+        Assert.Equal("[C800FF]史诗[-]", Text("EquipUIManager/panel_EquipList/equipTableView/0/label_Pingzhi"));
+        Assert.Equal("1.5%", Text("EquipUIManager/panel_EquipList/equipTableView/0/label_PropValue2"));
+        Assert.Equal("未装备", Text("EquipUIManager/panel_EquipList/equipTableView/1/label_equipHero"));
+        Assert.Null(Game.Find("EquipUIManager/panel_EquipList/equipTableView/3"));
 
         Game.Click("EquipUIManager/Button_EquipSoulList");
         Assert.True(Game.Find("EquipUIManager/panel_EquipSoulList").activeSelf);
         Assert.False(Game.Find("EquipUIManager/panel_EquipList").activeSelf);
-        Assert.Equal("12", Text("EquipUIManager/equipShardTabView/0/label_Num"));
-        Assert.False(Game.Find("EquipUIManager/equipShardTabView/1/button_Hechen").activeSelf);
+        Assert.Equal("12", Text("EquipUIManager/panel_EquipSoulList/equipShardTabView/0/label_Num"));
+        Assert.False(Game.Find("EquipUIManager/panel_EquipSoulList/equipShardTabView/1/button_Hechen").activeSelf);
 
         Game.Click("EquipUIManager/button_Expand");
         Assert.Equal("使用扩充令扩充装备栏？", Tip());
         Game.Click("MessageTipsUI/button_Yes");
         Assert.Equal("EquipShardExpand", Game.LastRequest().Key);
-        Assert.Equal("铁盔碎片", Text("EquipUIManager/equipShardTabView/2/label_Name"));
+        Assert.Equal("铁盔碎片", Text("EquipUIManager/panel_EquipSoulList/equipShardTabView/2/label_Name"));
 
         Game.Click("EquipUIManager/Button_EquipList");
         Assert.True(Game.Find("EquipUIManager/panel_EquipList").activeSelf);
@@ -69,14 +69,14 @@ public class EquipTests
     {
         EquipsModule equips = Fresh();
         UIManager.Instance.OpenUI("EquipUIManager", EnumEquipUIListType.ReserveEquipment);
-        Game.Click("EquipUIManager/equipShardTabView/0/button_Hechen");
+        Game.Click("EquipUIManager/panel_EquipSoulList/equipShardTabView/0/button_Hechen");
         Assert.Equal("EquipShardCompound", Game.LastRequest().Key);
         Assert.Equal(3020001, Body()["itemCardId"]);
-        Assert.Equal("2", Text("EquipUIManager/equipShardTabView/0/label_Num"));
-        Assert.Equal("青龙偃月刀", Text("EquipUIManager/equipTableView/3/label_Name"));
+        Assert.Equal("2", Text("EquipUIManager/panel_EquipSoulList/equipShardTabView/0/label_Num"));
+        Assert.Equal("青龙偃月刀", Text("EquipUIManager/panel_EquipList/equipTableView/3/label_Name"));
         Assert.Equal(5, equips.GetEquipListCount());
 
-        Game.Click("EquipUIManager/equipShardTabView/0/button_Hechen");
+        Game.Click("EquipUIManager/panel_EquipSoulList/equipShardTabView/0/button_Hechen");
         Assert.Equal("碎片不足", Tip());
         Assert.Equal(5, equips.GetEquipListCount());
     }
@@ -86,10 +86,14 @@ public class EquipTests
     {
         Fresh();
         UIManager.Instance.OpenUI("EquipUI", EnumEquipUIListType.MyEquipment);
+        Assert.False(Game.Find("EquipUI/panel_EquipList/equipTableView/cell").activeSelf);
+        Game.Click("EquipUI/Button_EquipSoulList");
+        Game.Click("EquipUI/Button_EquipList");
+        Assert.True(Game.Find("EquipUI/panel_EquipList").activeSelf);
         Game.Click("EquipUI/button_Expand");
         Game.Click("MessageTipsUI/button_Yes");
         Assert.Equal("EquipExpand", Game.LastRequest().Key);
-        Assert.Equal("玉佩", Text("EquipUI/equipTableView/0/label_Name"));
+        Assert.Equal("玉佩", Text("EquipUI/panel_EquipList/equipTableView/0/label_Name"));
     }
 
     [Fact]
@@ -97,7 +101,7 @@ public class EquipTests
     {
         EquipsModule equips = Fresh();
         UIManager.Instance.OpenUI("EquipUIManager", EnumEquipUIListType.MyEquipment);
-        Game.Click("EquipUIManager/equipTableView/0/button_Head");
+        Game.Click("EquipUIManager/panel_EquipList/equipTableView/0/button_Head");
         Assert.Equal("[582C17]关羽的兵器[-]", Text("EquipInfoUI/label_Desc"));
         Assert.Equal("13", Text("EquipInfoUI/label_NewLevel"));
         Assert.Equal(Color.red, Game.Label<UILabel>("EquipInfoUI/label_PropValue2").color);
@@ -114,7 +118,7 @@ public class EquipTests
         AppFacade.GetInstance().SendNotification(NotifyTypes.UnEquipRsp, null);   // the destroyed window no longer listens
         Assert.False(UIManager.Instance.IsOpen("MessageTipsUI"));
         Assert.Equal(0, equips.GetEquipById(1001).heroId);
-        Assert.Equal("未装备", Text("EquipUIManager/equipTableView/0/label_equipHero"));
+        Assert.Equal("未装备", Text("EquipUIManager/panel_EquipList/equipTableView/0/label_equipHero"));
     }
 
     [Fact]
