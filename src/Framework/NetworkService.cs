@@ -42,6 +42,7 @@ public class NetworkService
     // 另一种发送：消息的公有字段作为请求内容，回复以消息 "Rsp." + 命令 送出；出错时显示错误并解除等待
     public static void Send(object msg, RequestCmd cmd)
     {
+        Utils.waiting.Add(cmd);
         Instance.Request(cmd.ToString(), FieldsToBody(msg), answer =>
         {
             if (answer.ContainsKey("error"))

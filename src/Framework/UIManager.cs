@@ -27,7 +27,8 @@ public class UIManager
             if (IsScreen(name))
                 AppFacade.GetInstance().RegisterUINotification(name, n => OpenUI(n.Name, n.Body));
         }
-        AppFacade.GetInstance().RegisterUINotification(CommandName.SHOW_FLYTIPS, n => MessageTipsUI.ShowTips((string)((object[])n.Body)[0]));
+        foreach (string tips in new[] { CommandName.SHOW_FLYTIPS, NotifyTypes.ShowSmallBagAlready })
+            AppFacade.GetInstance().RegisterUINotification(tips, n => MessageTipsUI.ShowTips((string)((object[])n.Body)[0]));
         AppFacade.GetInstance().RegisterUINotification(NotifyTypes.ShowNoticeConfirm, n => GlobalInstanceFunction.Instance.ShowNoticeConfirm((object[])n.Body));
         AppFacade.GetInstance().RegisterUINotification(NotifyTypes.CommonCloseUI, n => CloseUI(((object[])n.Body)[0].ToString()));
     }

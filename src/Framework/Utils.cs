@@ -7,7 +7,8 @@ using UnityEngine;
 */
 public class Utils
 {
-    private static HashSet<RequestCmd> waiting = new HashSet<RequestCmd>();
+    // 请求由 NetworkService.Send 发出时记入：发送前的检查未通过（如背包已满）就不等待
+    internal static HashSet<RequestCmd> waiting = new HashSet<RequestCmd>();
 
     public static bool IsResponeWaitingRequest(RequestCmd cmd)
     {
@@ -16,7 +17,6 @@ public class Utils
 
     public static void DoWaitRequestMes(RequestCmd cmd, Action<int> send, int param)
     {
-        waiting.Add(cmd);
         send(param);
     }
 

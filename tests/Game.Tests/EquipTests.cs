@@ -185,6 +185,14 @@ public class EquipTests
         Game.Click("EquipRinseUI/Button_Rinse_Gold");
         Assert.Equal("该装备不能洗炼", Tip());
         Assert.Equal(sent, NetworkService.Instance.Server.Received.Count);
+
+        ModuleManager.Instance.FindModule<RoleModule>().ResetServerSource();   // no empty bag slot
+        PlayerModel.SliverCoinCount = 2000;
+        OpenRinse(0);
+        Game.Click("EquipRinseUI/Button_Rinse_Normal");
+        Game.Click("EquipRinseUI/Button_Rinse_Normal");
+        Assert.Equal("背包已满，请先清理", Tip());
+        Assert.Equal(sent, NetworkService.Instance.Server.Received.Count);
     }
 
     [Fact]
