@@ -43,6 +43,7 @@ public class BatchExchangeTests
         Game.Click("BatchExchangeItemUI/button_Add10");
         Assert.Equal("已达到最大数量", Tip());
         Assert.Equal("5", ui.lable_BuyNum.text);
+        Assert.Equal("5", ui.label_Number.text);
         Assert.Equal("100", ui.lable_MoneyNum.text);
         Game.Click("BatchExchangeItemUI/button_Sub10");
         Assert.Equal("数量不能为0", Tip());

@@ -214,6 +214,7 @@ public class BatchExchangeItemUI:BaseUI
     private void SetBuyPropsMoney()
     {
         lable_BuyNum.text = selectNumber.ToString();
+        label_Number.text = selectNumber.ToString();
 
         propsAllMoney = startMoney * selectNumber;
 
