@@ -59,8 +59,8 @@ public class NoticeTests
     public void OtherScreensClearTheActivityDotsOfTheirEvents()
     {
         Game.Start();
-        OfficialEventsModule events = ModuleManager.Instance.FindModule<OfficialEventsModule>();
-        events.officialEventSorted[EnumOfficialEventsType.Exchange] = new List<EnumOfficialEventType> { EnumOfficialEventType.Active_Exchange };
+        // the login part of the default player sorts Active_Exchange under the Exchange events
+        ModuleManager.Instance.FindModule<OfficialEventsModule>().LoadServerSource((Dictionary<string, object>)new GameServer(null).State["OfficialEvents"]);
         UINoticeCentre.Instance.AddNoticeActiveUI(EnumNoticeUI.ActivityRefinery, 1, 1);
         UINoticeCentre.Instance.AddNoticeActiveUI(EnumNoticeUI.ActivityNames, 1, 1);
         UIManager.Instance.OpenUI(EnumUIType.OfficialEventsExchangeUI);
@@ -69,7 +69,6 @@ public class NoticeTests
         Assert.False(dots.ContainsKey(EnumNoticeUI.ActivityRefinery));
         Assert.True(dots.ContainsKey(EnumNoticeUI.ActivityNames));
         UINoticeCentre.Instance.RemoveNoticeActiveUI(EnumNoticeUI.ActivityNames);
-        events.officialEventSorted.Clear();
     }
 }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 /*
     官方活动模块：充值抽奖三张卡的数据和操作请求
@@ -19,11 +20,17 @@ public class OfficialEventsModule : BaseObject, ILoadServerSourceData
         if (jsonData.TryGetValue("chargeActive", out cards))
             foreach (object card in (object[])cards)
                 SetChargeActiveData((Dictionary<string, object>)card);
+        object sorted;
+        if (jsonData.TryGetValue("eventSorted", out sorted))
+            foreach (KeyValuePair<string, object> pair in (Dictionary<string, object>)sorted)
+                officialEventSorted[(EnumOfficialEventsType)Enum.Parse(typeof(EnumOfficialEventsType), pair.Key)] =
+                    Array.ConvertAll((object[])pair.Value, e => (EnumOfficialEventType)Enum.Parse(typeof(EnumOfficialEventType), (string)e)).ToList();
     }
 
     public void ResetServerSource()
     {
         dicChargeActiveData.Clear();
+        officialEventSorted.Clear();
     }
 
     //一张卡：配置原型加上服务器下发的剩余时间、次数和奖励
