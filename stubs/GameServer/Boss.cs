@@ -72,6 +72,8 @@ public partial class GameServer
             Boss["closeAt"] = Time.time + Num(Boss, "openSeconds");
             foreach (string key in new[] { "attackCount", "attackCD", "damage", "inspireCount", "inspireCD", "attackBonus", "reviveNum" })
                 Boss[key] = 0;
+            BossOpenData();
+            PushBoss();
             answer = new Dictionary<string, object> { { "result", BossNextPhase } };
         }
         else
@@ -95,7 +97,7 @@ public partial class GameServer
         return list.OrderByDescending(p => Num(p, "damage")).ToList();
     }
 
-    /// <summary>The boss closes: sealed until its next opening; the client gets the boss part.</summary>
+    /// <summary>The boss closes: sealed until its next opening.</summary>
     void CloseBoss()
     {
         Boss["rank"] = BossOpenData()["rank"];
@@ -103,6 +105,12 @@ public partial class GameServer
         Boss["timeToOpen"] = Num(Boss, "sealSeconds");
         Boss["openAt"] = Time.time + Num(Boss, "sealSeconds");
         Boss["topNameList"] = BossRanking().Take(3).Select(p => p["playerName"]).ToArray();
+        PushBoss();
+    }
+
+    /// <summary>The client gets the boss part (when the boss closes or opens again).</summary>
+    void PushBoss()
+    {
         Dictionary<string, object> part = new Dictionary<string, object>(Boss);
         part.Remove("dropList"); // the drops were sent at login
         Pushes.Add(new KeyValuePair<string, object>("Boss", part));

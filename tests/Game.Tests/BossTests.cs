@@ -98,12 +98,16 @@ public class BossTests
         BossUI ui = (BossUI)UIManager.Instance.OpenUI("BossUI");
         Game.Frames(2);
         Assert.False(ui.button_Begin.gameObject.activeSelf);
+        Module.bossUnLockData = null;   // as after a login while the boss is sealed
         ServerBoss["openAt"] = Time.time;
         UIManager.Instance.OpenUI("BossUI");
         Game.Frames(2);
         Assert.True(Module.isOpen);
         Assert.True(ui.button_Begin.gameObject.activeSelf);
+        Game.Click("BossUI/button_Begin");
+        Assert.Equal(5000000, Module.bossUnLockData.bossHp);
         UIManager.Instance.CloseUI("BossUI");
+        GameMain.Instance.ChangeScene(new MainScene());
         Module.isOver = false;
     }
 
