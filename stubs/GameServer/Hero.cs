@@ -22,8 +22,7 @@ public partial class GameServer
                 silver += (int)stars[grade] * (int)prices[grade];
                 stars[grade] = 0;
             }
-            Dictionary<string, object> player = Part("Player");
-            player["silver"] = (int)player["silver"] + silver;
+            SetWallet("silver", Wallet("silver") + silver);
             return new Dictionary<string, object> { { "result", 0 }, { "count", count }, { "silver", silver } };
         });
         // 合成英雄：碎片数够配方的合成数时扣除碎片，得到一个新英雄
