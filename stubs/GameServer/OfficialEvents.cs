@@ -1,4 +1,4 @@
-// Stand-in for the game server's event handlers: draw-by-recharge operations, data records, spring-festival recharge claims (never grants a recharge).
+// Stand-in for the game server's event handlers: draw-by-recharge operations (a need-item card takes its items from the bag), data records, spring-festival recharge claims (never grants a recharge).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,10 +18,18 @@ public partial class GameServer
             switch (System.Convert.ToInt32(req["flag"]))
             {
                 case (int)CS_OPERATE_FLAG.COLORFUL_EGG:
+                    string needItem = card["needItemId"].ToString();
+                    long need = System.Convert.ToInt64(card["needItemCount"]);
+                    Dictionary<string, object> items = (Dictionary<string, object>)Part("Bag")["items"];
+                    long have = items.TryGetValue(needItem, out object held) ? System.Convert.ToInt64(held) : 0;
                     if (times < 1)
                         return EventError("抽奖次数不足");
-                    if (System.Convert.ToInt32(card["needItemId"]) == 0 && !HasMonthCard())
+                    if (needItem == "0" && !HasMonthCard())
                         return EventError("需要周卡或月卡");
+                    if (have < need)
+                        return EventError("道具不足");
+                    if (need > 0)
+                        items[needItem] = have - need;
                     card["times"] = times - 1;
                     card["state"] = 1;
                     break;
