@@ -37,7 +37,7 @@ public partial class GameServer
                 return new Dictionary<string, object> { { "result", 1 }, { "error", "碎片不足，不能合成" } };
             shards[shardId] = num - recipe.ComposeNum;
             object[] heroes = (object[])hero["heroes"];
-            long id = heroes.Length + 1;
+            long id = heroes.Select(h => System.Convert.ToInt64(((Dictionary<string, object>)h)["heroId"])).DefaultIfEmpty(0).Max() + 1;
             hero["heroes"] = heroes.Append(new Dictionary<string, object> { { "heroId", id }, { "templateId", recipe.TargetId }, { "level", 1 }, { "classLevel", 1 } }).ToArray();
             return new Dictionary<string, object> { { "result", 0 }, { "shardId", (int)req["shardId"] }, { "num", shards[shardId] }, { "heroId", id } };
         });
