@@ -52,8 +52,9 @@ public static class Program
     {
         int n;
         if (int.TryParse(word, out n)) return n;
-        foreach (Type t in typeof(GameMain).Assembly.GetTypes().Where(t => t.IsEnum))
-            if (Enum.GetNames(t).Contains(word)) return Enum.Parse(t, word);
+        string[] named = word.Split('.');   // EnumType.Member names the enum; a bare member takes the first enum that has it
+        foreach (Type t in typeof(GameMain).Assembly.GetTypes().Where(t => t.IsEnum && (named.Length == 1 || t.Name == named[0])))
+            if (Enum.GetNames(t).Contains(named[named.Length - 1])) return Enum.Parse(t, named[named.Length - 1]);
         return word;
     }
 
