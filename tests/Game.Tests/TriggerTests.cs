@@ -129,4 +129,18 @@ public class TriggerTests
         Assert.Equal(6, lines.Length);
         File.Delete(path);
     }
+
+    [Fact]
+    public void PbxObjectsTakeEntriesAndSortedDictionaryAppendsInOrder()
+    {
+        PBXDictionary data = new PBXDictionary();
+        new PBXProject("A1", data).Add("name", "Unity-iPhone");
+        new PBXNativeTarget().Add("name", "Unity-iPhone");
+        Assert.Equal("Unity-iPhone", data["name"]);
+
+        PBXSortedDictionary sorted = new PBXSortedDictionary();
+        sorted.Append(new PBXDictionary { { "b", 2 }, { "a", 1 } });
+        sorted.Append(new PBXDictionary<PBXNativeTarget> { { "c", new PBXNativeTarget() } });
+        Assert.Equal(new[] { "a", "b", "c" }, sorted.Keys);
+    }
 }

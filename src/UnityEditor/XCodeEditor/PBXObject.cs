@@ -4,12 +4,15 @@ namespace UnityEditor.XCodeEditor {
 		protected PBXDictionary _data;
 
 		public PBXObject() {
+			_data = new PBXDictionary();
 		}
 
-		public PBXObject(string guid) {
+		public PBXObject(string guid) : this() {
+			_guid = guid;
 		}
 
-		public PBXObject(string guid, PBXDictionary dictionary) {
+		public PBXObject(string guid, PBXDictionary dictionary) : this(guid) {
+			_data = dictionary;
 		}
 
 

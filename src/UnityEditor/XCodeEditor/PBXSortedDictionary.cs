@@ -9,6 +9,8 @@ namespace UnityEditor.XCodeEditor {
 		public void Append(PBXDictionary dictionary) {
 			List<string> keys = new List<string>(dictionary.Keys);
 			keys.Sort(new PBXSortedDictionaryKeyComparer());
+			foreach(string key in keys)
+				Add(key, dictionary[key]);
 		}
 
 		public void Append<T>(PBXDictionary<T> dictionary) where T : PBXObject {
@@ -16,6 +18,8 @@ namespace UnityEditor.XCodeEditor {
 
 			List<string> keys = new List<string>(dictionary.Keys);
 			keys.Sort(new PBXSortedDictionaryKeyComparer());
+			foreach(string key in keys)
+				Add(key, dictionary[key]);
 		}
 	}
 }
