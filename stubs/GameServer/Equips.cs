@@ -60,18 +60,22 @@ public partial class GameServer
 
     long Wallet(string what)
     {
-        if (what == "stones")
-        {
-            Dictionary<string, object> items = (Dictionary<string, object>)Part("Bag")["items"];
-            return items.TryGetValue(RefineStoneId.ToString(), out object n) ? System.Convert.ToInt64(n) : 0;
-        }
+        if (what == "stones") return BagCount(RefineStoneId.ToString());
         return System.Convert.ToInt64(Part("Player")[what]);
     }
 
     void SetWallet(string what, long value)
     {
-        if (what == "stones") ((Dictionary<string, object>)Part("Bag")["items"])[RefineStoneId.ToString()] = value;
+        if (what == "stones") BagItems[RefineStoneId.ToString()] = value;
         else Part("Player")[what] = value;
+    }
+
+    /// <summary>The bag's item counts by item id.</summary>
+    Dictionary<string, object> BagItems { get { return (Dictionary<string, object>)Part("Bag")["items"]; } }
+
+    long BagCount(string itemId)
+    {
+        return BagItems.TryGetValue(itemId, out object n) ? System.Convert.ToInt64(n) : 0;
     }
 
     // 新值在 0 到该属性最大值之间抽取，放在装备的 "pending" 里等替换或放回

@@ -20,8 +20,7 @@ public partial class GameServer
                 case (int)CS_OPERATE_FLAG.COLORFUL_EGG:
                     string needItem = card["needItemId"].ToString();
                     long need = System.Convert.ToInt64(card["needItemCount"]);
-                    Dictionary<string, object> items = (Dictionary<string, object>)Part("Bag")["items"];
-                    long have = items.TryGetValue(needItem, out object held) ? System.Convert.ToInt64(held) : 0;
+                    long have = BagCount(needItem);
                     if (times < 1)
                         return EventError("抽奖次数不足");
                     if (needItem == "0" && !HasMonthCard())
@@ -29,7 +28,7 @@ public partial class GameServer
                     if (have < need)
                         return EventError("道具不足");
                     if (need > 0)
-                        items[needItem] = have - need;
+                        BagItems[needItem] = have - need;
                     card["times"] = times - 1;
                     card["state"] = 1;
                     break;

@@ -105,8 +105,7 @@ namespace UnityEngine
             if (spec.ValueKind != JsonValueKind.Object || !spec.TryGetProperty("children", out JsonElement kids)) return;
             foreach (JsonProperty k in kids.EnumerateObject())
             {
-                GameObject g = new GameObject(k.Name);
-                g.transform.SetParent(parent.transform);
+                GameObject g = Attach(new GameObject(k.Name), parent.transform).gameObject;
                 string type = k.Value.ValueKind == JsonValueKind.String ? k.Value.GetString()
                     : k.Value.TryGetProperty("type", out JsonElement t) ? t.GetString() : "GameObject";
                 if (type != "GameObject") BuildInto(g, FindType(type), stack);
