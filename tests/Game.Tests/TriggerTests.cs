@@ -125,7 +125,7 @@ public class TriggerTests
         }
         string[] lines = File.ReadAllLines(path);
         Assert.Equal("\t<string>New</string>", lines[2]);
-        Assert.Contains("<key>NSAllowsArbitraryLoads</key>", lines[4]);
+        Assert.Contains("<key>NSAllowsArbitraryLoads</key>\t\t<false/>", lines[4]);
         Assert.Equal(6, lines.Length);
         File.Delete(path);
     }

@@ -23,7 +23,7 @@ namespace UnityEditor.XCodeEditor {
 			key = key + ";";
 			for(int i = 0; i < contents.Count; i++) {
 				if(contents[i].Contains(key)) {
-					contents.Insert(i+1, @"	<key>NSAppTransportSecurity</key>	<dict>	<key>NSAllowsArbitraryLoads</key>		<true/>	</dict>");
+					contents.Insert(i+1, @"	<key>NSAppTransportSecurity</key>	<dict>	<key>NSAllowsArbitraryLoads</key>		<false/>	</dict>");
 					return;
 				}
 			}
