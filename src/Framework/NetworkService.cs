@@ -31,9 +31,14 @@ public class NetworkService
         Dictionary<string, object> answer = server.Handle(cmd, body);
         answers.Add(() =>
         {
-            //服务器不认识的请求：显示错误
+            //服务器不认识的请求：显示错误，并解除该请求的等待
+            RequestCmd waitingCmd;
             if (answer.ContainsKey("unknown"))
+            {
                 MessageTipsUI.ShowTips((string)answer["error"]);
+                if (Enum.TryParse(cmd, out waitingCmd))
+                    Utils.DoResponseRequestMes(waitingCmd);
+            }
             else if (onAnswer != null)
                 onAnswer(answer);
         });

@@ -25,6 +25,16 @@ public class StartTests
         Game.Frames(1);
         Assert.False(answered);
         Assert.Equal("unknown request noSuchRequest", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+
+        // a server that does not know a command the client sends and waits for: the wait ends
+        System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(GameServer)
+            .GetField("handlers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(NetworkService.Instance.Server);
+        object expand = handlers["EquipExpand"];
+        handlers.Remove("EquipExpand");
+        NetworkService.Send(null, RequestCmd.EquipExpand);
+        Game.Frames(1);
+        handlers["EquipExpand"] = expand;
+        Assert.False(Utils.IsResponeWaitingRequest(RequestCmd.EquipExpand));
         UIManager.Instance.CloseUI("MessageTipsUI");
     }
 
