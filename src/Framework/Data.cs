@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 
 /*
     配表：从 PrototypeManager 读出
@@ -15,7 +14,7 @@ public class Data
 
     public List<EquipsRefineBaseConfig> EquipsRefineBaseConfig
     {
-        get { return PrototypeManager.Instance.dicAllPrototypeData.Values.OfType<EquipsRefineBaseConfig>().ToList(); }
+        get { return PrototypeManager.Instance.GetPrototypes<EquipsRefineBaseConfig>(); }
     }
 }
 

@@ -14,6 +14,17 @@ public class StartTests
         Assert.NotNull(ModuleManager.Instance.FindModule<HeroModule>());
         Assert.Same(ModuleManager.Instance.FindModule<BagModule>(), AppFacade.GetInstance().GetManager<BagModule>(ManagerName.Bag));
         Assert.Equal("login", NetworkService.Instance.Server.Received.First().Key);
+
+        // two config tables with a row of the same id: each table keeps its own
+        string folder = System.IO.Directory.CreateTempSubdirectory().FullName, configFolder = PrototypeManager.ConfigFolder;
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "CardData.xml"), "<rows><row PrototypeId=\"990001\" name=\"甲\"/></rows>");
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "HeroPrototype.xml"), "<rows><row PrototypeId=\"990001\" Name=\"乙\"/></rows>");
+        PrototypeManager.ConfigFolder = folder;
+        PrototypeManager.Instance.LoadData("CardData");
+        PrototypeManager.Instance.LoadData("HeroPrototype");
+        PrototypeManager.ConfigFolder = configFolder;
+        Assert.Equal("甲", PrototypeManager.Instance.GetPrototype<CardData>(990001).name);
+        Assert.Equal("乙", PrototypeManager.Instance.GetPrototype<HeroPrototype>(990001).Name);
     }
 
     [Fact]

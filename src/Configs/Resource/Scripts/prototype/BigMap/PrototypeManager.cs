@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Linq;
 
 public class PrototypeManager : ILoad
 {
@@ -24,6 +25,8 @@ public class PrototypeManager : ILoad
     }
     
 	public Dictionary<int, BasePrototype> dicAllPrototypeData = new Dictionary<int, BasePrototype>();
+    //每张表一份：不同表里相同的id互不覆盖
+    private Dictionary<System.Type, Dictionary<int, BasePrototype>> dicTypePrototypeData = new Dictionary<System.Type, Dictionary<int, BasePrototype>>();
 	
     public void Load()
     {
@@ -46,6 +49,9 @@ public class PrototypeManager : ILoad
         System.Type type = System.Type.GetType(name);
         System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
         doc.Load(System.IO.Path.Combine(ConfigFolder, name + ".xml"));
+        Dictionary<int, BasePrototype> table;
+        if (!dicTypePrototypeData.TryGetValue(type, out table))
+            dicTypePrototypeData[type] = table = new Dictionary<int, BasePrototype>();
         foreach (System.Xml.XmlNode row in doc.DocumentElement.ChildNodes)
         {
             if (row.NodeType != System.Xml.XmlNodeType.Element)
@@ -53,13 +59,23 @@ public class PrototypeManager : ILoad
             BasePrototype prototype = (BasePrototype)System.Activator.CreateInstance(type, true);
             prototype.LoadData(row);
             dicAllPrototypeData[prototype.PrototypeId] = prototype;
+            table[prototype.PrototypeId] = prototype;
         }
     }
 
     public T GetPrototype<T>(int id) where T : BasePrototype
     {
+        Dictionary<int, BasePrototype> table;
         BasePrototype prototype;
+        if (dicTypePrototypeData.TryGetValue(typeof(T), out table))
+            return table.TryGetValue(id, out prototype) ? (T)prototype : null;
         return dicAllPrototypeData.TryGetValue(id, out prototype) ? prototype as T : null;
+    }
+
+    public List<T> GetPrototypes<T>() where T : BasePrototype
+    {
+        Dictionary<int, BasePrototype> table;
+        return dicTypePrototypeData.TryGetValue(typeof(T), out table) ? table.Values.Cast<T>().ToList() : new List<T>();
     }
     /// <summary>
     /// 配表数据
@@ -77,9 +93,8 @@ public class PrototypeManager : ILoad
         get
         {
             Dictionary<int, GiftPackPrototype> table = new Dictionary<int, GiftPackPrototype>();
-            foreach (BasePrototype prototype in Instance.dicAllPrototypeData.Values)
-                if (prototype is GiftPackPrototype)
-                    table[prototype.PrototypeId] = (GiftPackPrototype)prototype;
+            foreach (GiftPackPrototype prototype in Instance.GetPrototypes<GiftPackPrototype>())
+                table[prototype.PrototypeId] = prototype;
             return table;
         }
     }
