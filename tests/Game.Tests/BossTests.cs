@@ -106,6 +106,9 @@ public class BossTests
         Assert.True(ui.button_Begin.gameObject.activeSelf);
         Game.Click("BossUI/button_Begin");
         Assert.Equal(5000000, Module.bossUnLockData.bossHp);
+        Module.bossUnLockData = null;   // an info answer while the last load said sealed
+        Game.Click("BossUI/button_Begin");
+        Assert.Equal(5000000, Module.bossUnLockData.bossHp);
         UIManager.Instance.CloseUI("BossUI");
         GameMain.Instance.ChangeScene(new MainScene());
         Module.isOver = false;

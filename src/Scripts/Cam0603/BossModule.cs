@@ -314,7 +314,9 @@ public class BossModule : BaseObject, ILoadServerSourceData, IUpdate
                 }
             }
 
-            //只刷新这个
+            //只刷新这个（上次载入时为封印状态则先建开启状态数据）
+            if (bossUnLockData == null)
+                bossUnLockData = new BossUnLockData(jd);
             bossUnLockData.GetBossInfo(jd);
         }
         else
