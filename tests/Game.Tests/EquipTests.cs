@@ -38,7 +38,7 @@ public class EquipTests
     [Fact]
     public void ListShowsEquipmentAndShardsAndExpandAddsRows()
     {
-        Fresh();
+        EquipsModule equips = Fresh();
         UIManager.Instance.OpenUI("EquipUIManager", EnumEquipUIListType.MyEquipment);
         Assert.Equal("青龙偃月刀", Text("EquipUIManager/panel_EquipList/equipTableView/0/label_Name"));
         Assert.Equal("关羽", Text("EquipUIManager/panel_EquipList/equipTableView/0/label_equipHero"));
@@ -62,6 +62,11 @@ public class EquipTests
         Game.Click("EquipUIManager/Button_EquipList");
         Assert.True(Game.Find("EquipUIManager/panel_EquipList").activeSelf);
         Assert.False(Game.Find("EquipUIManager/panel_EquipSoulList").activeSelf);
+
+        EquipUICell cell = Game.Cell<EquipUICell>();   // a reused cell: one property, then three
+        cell.SetItemCellData(equips.GetEquipById(1003));
+        cell.SetItemCellData(equips.GetEquipById(1001));
+        Assert.True(cell.panel_Prop[2].activeSelf);
     }
 
     [Fact]
@@ -217,6 +222,8 @@ public class EquipTests
             cell.checkBox_Select.SendMessage("OnClick");
             Assert.Equal("该装备已锁定，不能出售", Tip());
             Assert.False(cell.checkBox_Select.value);
+            cell.SetEquipSellUICellType(equips.GetEquipById(1001), EnumEquipSellUICellType.equipSell);   // reused: one property, then three
+            Assert.True(cell.panel_Prop[2].activeSelf);
 
             EquipShardSellUICell shardCell = Game.Cell<EquipShardSellUICell>();
             shardCell.Source = equips.InitEquipShardListData()[1];

@@ -141,6 +141,7 @@ public class EquipInfoUI : BaseUI
 
         for(int i = 0; i<source.propertyIdList.Count && i < source.propertyValueList.Count && i < panel_Prop.Length; i++)
         {
+            panel_Prop[i].gameObject.SetActive(true);
             if (i == source.propertyIdList.Count -1 && source.godProperty == 1)
             {
                 label_PropName[i].text = PropertyDefine.GetPropertyStringInfoDesc(PropertyDefine.GetPropertyName(source.propertyIdList[i])) + "：";

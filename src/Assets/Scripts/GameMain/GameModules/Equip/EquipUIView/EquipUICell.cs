@@ -75,6 +75,7 @@ public class EquipUICell : ListItemBase
 
         for (int i = 0; i < source.propertyIdList.Count && i < panel_Prop.Length; i++)
         {
+            panel_Prop[i].gameObject.SetActive(true);
             label_PropName[i].text = PropertyDefine.GetPropertyStringInfoDesc(PropertyDefine.GetPropertyName(source.propertyIdList[i])) + "：";
             label_PropValue[i].text = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], source.propertyValueList[i]);
         }

@@ -68,6 +68,7 @@ public class EquipSellUICell : ListItemBase
         label_Silver.text = (Source.equipSellPrice * Source.heroQualityLevel).ToString();
         for (int i = 0; i < Source.propertyIdList.Count && i < panel_Prop.Length; i++)
         {
+            panel_Prop[i].gameObject.SetActive(true);
             label_PropName[i].text = PropertyDefine.GetPropertyStringInfoDesc(PropertyDefine.GetPropertyName(Source.propertyIdList[i])) + "：";
             label_PropValue[i].text = PropertyDefine.TransformPropertyValue(Source.propertyIdList[i], Source.propertyValueList[i]);
         }
