@@ -162,6 +162,15 @@ public class EquipTests
         Game.Click("EquipRinseUI/Button_DoQiangHua");
         Assert.True(UIManager.Instance.IsOpen("EquipUpUI"));
         Assert.Null(Game.Find("EquipRinseUI"));
+
+        EquipItemData other = equips.GetEquipById(1002);   // an item of another kind: its drawn values are shown
+        other.cardData = new CardData { kind = 2, parameter2 = 1, parameter3 = 2 };
+        OpenRinse(1);
+        Game.Click("EquipRinseUI/Button_Rinse_Normal");
+        Game.Click("EquipRinseUI/Button_Rinse_Normal");
+        drawn = PlayerModel.GetInstance().refineRsp.Select(r => r.value).ToList();
+        Assert.Equal(PropertyDefine.TransformPropertyValue(other.propertyIdList[0], drawn[0]), Text("EquipRinseUI/label_PropChanValue0"));
+        UIManager.Instance.CloseUI("EquipRinseUI");
     }
 
     [Fact]

@@ -567,6 +567,10 @@ public class EquipRinseUI : BaseUI
                                 tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
                             }
                         }
+                        else
+                        {
+                            tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
+                        }
 
                         if (curRinseValueList[j] > source.propertyValueList[j])
                         {
