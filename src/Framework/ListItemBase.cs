@@ -71,9 +71,10 @@ public class TableView : MonoBehaviour
 
     public void SetDataAndTemplate<T>(List<T> list)
     {
-        foreach (Transform child in transform)
-            if (template == null || child != template.transform)
-                DestroyImmediate(child.gameObject);
+        //从后往前删：删除会让后面的子物体前移
+        for (int i = transform.childCount - 1; i >= 0; i--)
+            if (template == null || transform.GetChild(i) != template.transform)
+                DestroyImmediate(transform.GetChild(i).gameObject);
         source = new List<object>();
         AppendData(list);
     }
