@@ -19,7 +19,7 @@ public class ButtonScript : MonoBehaviour
     public static ButtonScript Get(GameObject go)
     {
         ButtonScript script = go.GetComponent<ButtonScript>();
-        return script ?? go.AddComponent<ButtonScript>();
+        return script != null ? script : go.AddComponent<ButtonScript>();
     }
 
     void OnClick()
