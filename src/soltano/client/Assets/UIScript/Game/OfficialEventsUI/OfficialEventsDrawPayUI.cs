@@ -24,6 +24,7 @@ public class OfficialEventsDrawPayUI : BaseUI
     OfficialEventsPayRewardData officialEventsPayRewardData;
     
     GameObject goodsCellPrefab;
+    ChargeActivePrototype waitingPrototype;   //格子预设下载完之前要显示的奖励
     int curCard = 1;
     protected override void OnLoad()
     {
@@ -47,6 +48,8 @@ public class OfficialEventsDrawPayUI : BaseUI
         WindowCenter.Instance.downloader.DownloaderPrefabAsync("Assets/Outputs/Prefabs/Component/OfficialEventsActivity/GoodsCell.assetbundle",
             (go)=>{
                 goodsCellPrefab = go;
+                if (waitingPrototype != null)
+                    ShowList(waitingPrototype);
         });
 
     }
@@ -223,6 +226,10 @@ public class OfficialEventsDrawPayUI : BaseUI
         }
 
         ClearCellPanelChild();
+        //格子预设还没下载完：下载完再建列表
+        waitingPrototype = goodsCellPrefab == null ? chargeActivePrototype : null;
+        if (waitingPrototype != null)
+            return;
         Vector3 pos;
         int maxRows = 4;
         int origion = 0;
