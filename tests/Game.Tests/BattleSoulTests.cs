@@ -13,5 +13,8 @@ public class BattleSoulTests
         Assert.Equal(5001, soul.ItemId);
         Assert.Equal(30001, soul.TemplateId);
         Assert.Equal(3, soul.Level);
+
+        module.LoadServerSource(new System.Collections.Generic.Dictionary<string, object> { { "array", new object[] { "{key:5000000001,data=30001,1,0" } } });
+        Assert.Equal(5000000001, module.dicAllBattleSoul.Keys.Single());
     }
 }

@@ -123,14 +123,14 @@ public class BattleSoulModule : BaseObject, ILoadServerSourceData
             battleSoulItem.Add(valueArr[i].ToString().Split(',')[2]);
             battleSoulItem.Add(valueArr[i].ToString().Split(',')[3]);
 
-            if (dicAllBattleSoul.ContainsKey(int.Parse(battleSoulItem[0])))
+            if (dicAllBattleSoul.ContainsKey(long.Parse(battleSoulItem[0])))
             {
                 continue;
             }
 
-            BattleSoulItemData data = new BattleSoulItemData(int.Parse(battleSoulItem[0]), 0, int.Parse(battleSoulItem[1]), int.Parse(battleSoulItem[2]));
+            BattleSoulItemData data = new BattleSoulItemData(long.Parse(battleSoulItem[0]), 0, int.Parse(battleSoulItem[1]), int.Parse(battleSoulItem[2]));
 
-            dicAllBattleSoul.Add(int.Parse(battleSoulItem[0]), data);
+            dicAllBattleSoul.Add(long.Parse(battleSoulItem[0]), data);
         }
     }
 
