@@ -137,7 +137,7 @@ public class BattleSoulModule : BaseObject, ILoadServerSourceData
     //添加测试用数据
     private void AddTestBattleData(long itemId, int templateId, int level)
     {
-        BattleSoulItemData data = new BattleSoulItemData(itemId, templateId, level, 0);
+        BattleSoulItemData data = new BattleSoulItemData(itemId, 0, templateId, level);
 
         dicAllBattleSoul.Add(itemId, data);
     }
