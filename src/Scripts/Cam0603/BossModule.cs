@@ -105,11 +105,11 @@ public class BossUnLockData
 public class WorldBossDamageInfo
 {
     public string name;
-    public int damage;
+    public long damage;
     public WorldBossDamageInfo(Dictionary<string, object> jd)
     {
         this.name = jd["playerName"].ToString();
-        this.damage = int.Parse(jd["damage"].ToString());
+        this.damage = long.Parse(jd["damage"].ToString());
     }
 }
 
