@@ -637,7 +637,7 @@ public class EquipRinseUI : BaseUI
                     else if (2 == currRinseType)
                     {
                         //消耗10银洗炼币
-                        label_CostStoneNum1.enabled = false;
+                        label_CostStoneNum1.gameObject.SetActive(false);
                         label_CostStoneNum2.gameObject.SetActive(true);
                         label_CostStoneNum3.gameObject.SetActive(false);
                         sprite_RinseCount.spriteName = string.Format("jiahao_{0}", (10 % 10 == 0) ? (9) : (100 - ((10 / 10) % 10)));
