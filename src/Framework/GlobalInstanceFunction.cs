@@ -25,7 +25,8 @@ public class GlobalInstanceFunction
     // {类型, 确定的处理函数, 文字, 取消的处理函数}
     public void ShowNoticeConfirm(object[] body)
     {
-        Delegate yes = (Delegate)body[1];
-        MessageTipsUI.ShowBox((string)body[2], (obj, args, p1, p2) => yes.DynamicInvoke(obj, args, p1, p2), null, true);
+        Delegate yes = (Delegate)body[1], no = (Delegate)body[3];
+        MessageTipsUI.ShowBox((string)body[2], (obj, args, p1, p2) => yes.DynamicInvoke(obj, args, p1, p2),
+            no == null ? null : (ButtonEventHandler)((obj, args, p1, p2) => no.DynamicInvoke(obj, args, p1, p2)), true);
     }
 }
