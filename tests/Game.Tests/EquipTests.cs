@@ -170,6 +170,8 @@ public class EquipTests
         Game.Click("EquipRinseUI/Button_Rinse_Normal");
         drawn = PlayerModel.GetInstance().refineRsp.Select(r => r.value).ToList();
         Assert.Equal(PropertyDefine.TransformPropertyValue(other.propertyIdList[0], drawn[0]), Text("EquipRinseUI/label_PropChanValue0"));
+        Game.Click("EquipRinseUI/Button_UnDoRinse");
+        Assert.Equal(other.propertyValueList[0].ToString(), Text("EquipRinseUI/label_PropChanValue0"));
         UIManager.Instance.CloseUI("EquipRinseUI");
     }
 

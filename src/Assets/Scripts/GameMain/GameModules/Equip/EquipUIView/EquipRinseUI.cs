@@ -263,6 +263,10 @@ public class EquipRinseUI : BaseUI
                     label_PropChanValue[i].text = source.propertyValueList[i].ToString();
                 }
             }
+            else
+            {
+                label_PropChanValue[i].text = source.propertyValueList[i].ToString();
+            }
         }
         for (int i = source.propertyIdList.Count; i < panel_Prop.Length; i++)
         {
