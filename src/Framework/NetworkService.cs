@@ -32,10 +32,10 @@ public class NetworkService
         answers.Add(() =>
         {
             //服务器不认识的请求：显示错误，并解除该请求的等待
-            RequestCmd waitingCmd;
             if (answer.ContainsKey("unknown"))
             {
                 MessageTipsUI.ShowTips((string)answer["error"]);
+                RequestCmd waitingCmd;
                 if (Enum.TryParse(cmd, out waitingCmd))
                     Utils.DoResponseRequestMes(waitingCmd);
             }
