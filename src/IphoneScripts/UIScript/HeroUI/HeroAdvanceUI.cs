@@ -93,32 +93,32 @@ public class HeroAdvanceUI : BaseUI
         #region 进阶模组
         {
             uiEffectList = new List<int>();
-            GameObject objPanel = transform.FindChild("panel_left_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
-            GameObject objPanel2 = transform.FindChild("panel_right_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
+            GameObject objPanelLeft = transform.FindChild("panel_left_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
+            GameObject objPanelRight = transform.FindChild("panel_right_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
             
-            int effectId = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieModel, objPanel, Vector3.zero, new Vector3(0, 0, 60), Vector3.one * 60);
-            int effectId1 = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieModel, objPanel2, Vector3.zero, new Vector3(0, 0, 60), Vector3.one * 60);
+            int effectIdLeft = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieModel, objPanelLeft, Vector3.zero, new Vector3(0, 0, 60), Vector3.one * 60);
+            int effectIdRight = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieModel, objPanelRight, Vector3.zero, new Vector3(0, 0, 60), Vector3.one * 60);
             
-            uiEffectList.Add(effectId);
-            uiEffectList.Add(effectId1);
+            uiEffectList.Add(effectIdLeft);
+            uiEffectList.Add(effectIdRight);
             
-            Transform main = transform.FindChild("panel_left_1").FindChild("HeroBase").FindChild("panel_HeroModel").FindChild("mi_ying_wang");
-            Transform main1 = transform.FindChild("panel_right_1").FindChild("HeroBase").FindChild("panel_HeroModel").FindChild("mi_ying_wang");
+            Transform heroParentLeft = transform.FindChild("panel_left_1").FindChild("HeroBase").FindChild("panel_HeroModel").FindChild("mi_ying_wang");
+            Transform heroParentRight = transform.FindChild("panel_right_1").FindChild("HeroBase").FindChild("panel_HeroModel").FindChild("mi_ying_wang");
             
-            if (main != null)
+            if (heroParentLeft != null)
             {
                 int heroModelId = int.Parse(source.heroItemJsonData.HeroModelID);
                 InitializationPrototype initializationPrototype = MainModel.GetInitializationPrototypeById(heroModelId);
                 IInitializationProperty property = new IInitializationProperty(initializationPrototype);
                 
                 objHeroLeft = ResourcesLoadManager.LoadAssetFromBundle(property.modeUrl, "PreLoad") as GameObject;
-                objHeroLeft.transform.parent = main;
+                objHeroLeft.transform.parent = heroParentLeft;
                 objHeroLeft.transform.localPosition = Vector3.zero;
                 objHeroLeft.transform.localEulerAngles = new Vector3(0, 27.915f, -23.101f);
                 objHeroLeft.transform.localScale = property.scale * 5;
                 
                 objHeroRight = ResourcesLoadManager.LoadAssetFromBundle(property.modeUrl, "PreLoad") as GameObject;
-                objHeroRight.transform.parent = main1;
+                objHeroRight.transform.parent = heroParentRight;
                 objHeroRight.transform.localPosition = Vector3.zero;
                 objHeroRight.transform.localEulerAngles = new Vector3(0, 24.097f, 0);
                 objHeroRight.transform.localScale = property.scale * 5;
@@ -129,14 +129,14 @@ public class HeroAdvanceUI : BaseUI
         yield return new WaitForSeconds(0.3f);
         
         {
-            GameObject objPanel = transform.FindChild("panel_left_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
-            GameObject objPanel2 = transform.FindChild("panel_right_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
+            GameObject objPanelLeft = transform.FindChild("panel_left_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
+            GameObject objPanelRight = transform.FindChild("panel_right_1").FindChild("HeroBase").FindChild("panel_HeroModel").gameObject;
             
-            int effectId = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieSpecial, objPanel, Vector3.zero, new Vector3(0, 0, 60), new Vector3(25, 25, 25));
-            int effectId1 = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieSpecial, objPanel2, Vector3.zero, new Vector3(0, 0, 60), new Vector3(25, 25, 25));
+            int effectIdLeft = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieSpecial, objPanelLeft, Vector3.zero, new Vector3(0, 0, 60), new Vector3(25, 25, 25));
+            int effectIdRight = GameEffect.UIEffectForInstance(ResourceConst.EffectJinjieSpecial, objPanelRight, Vector3.zero, new Vector3(0, 0, 60), new Vector3(25, 25, 25));
             
-            uiEffectList.Add(effectId);
-            uiEffectList.Add(effectId1);
+            uiEffectList.Add(effectIdLeft);
+            uiEffectList.Add(effectIdRight);
         }
 
     }
