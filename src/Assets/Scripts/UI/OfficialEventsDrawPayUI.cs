@@ -117,7 +117,7 @@ public class OfficialEventsDrawPayUI : BaseUI
 
     void ButtonOnClick_Recharge(ButtonScript obj, object args, object param1, object param2)
     {
-        ClientSystem.ModuleManager.Instance.SendSelectTab((int)SystemFunctionType.Shop, (int)ShopModule.Subtype_Recharge);
+        ClientSystem.ModuleManager.Instance.SendSelectTab((int)SystemFunctionType.Shop, ShopModule.Subtype_Recharge);
     }
 
     void ButtonOnClick_ChouJiang(ButtonScript obj, object args, object param1, object param2)
