@@ -75,7 +75,7 @@ public class LegionUI : BaseUI
 	}
 	#endregion
 
-    #region FuncSpaceSonAlien
+    #region 界面元素处理
 
     public void Show()
     {
