@@ -251,7 +251,7 @@ public class HeroEquipDropUI : BaseUI
                 break;
             }
             //实例化预设
-            GameObject goFuBenCell = UIUtility.InstantiateFun(objFuBenCell) as GameObject;
+            GameObject goFuBenCell = UIUtility.InstantiateFun(objFuBenCell);
             if (goFuBenCell != null)
             {
                 goFuBenCell.SetActive(true);

@@ -207,9 +207,8 @@ public class EquipRinseUI : BaseUI
         for (int i = 0; i < source.propertyIdList.Count && i < panel_Prop.Length; i++)
         {
             panel_Prop[i].gameObject.SetActive(true);
-            int j = i;
 
-            label_PropName[i].text = LanguageTools.GetLanguageInfoDesc(PropertyDefine.GetPropertyStringId(source.propertyIdList[j]))+"：";
+            label_PropName[i].text = LanguageTools.GetLanguageInfoDesc(PropertyDefine.GetPropertyStringId(source.propertyIdList[i]))+"：";
             label_PropInitValue[i].text = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], source.propertyValueList[i]);
             //洗练基础数据
             if(4 == source.cardData.kind)
@@ -276,11 +275,10 @@ public class EquipRinseUI : BaseUI
         //洗练变化和洗练满属性初始化
         for (int i = 0; i < source.propertyIdList.Count && i < panel_Prop.Length; i++)
         {
-            int j = i;
-            panel_Change[j].gameObject.SetActive(false);
-            sprite_ArrawDown[j].gameObject.SetActive(false);
-            sprite_ArrawUp[j].gameObject.SetActive(false);
-            panel_Max[j].gameObject.SetActive(false);
+            panel_Change[i].gameObject.SetActive(false);
+            sprite_ArrawDown[i].gameObject.SetActive(false);
+            sprite_ArrawUp[i].gameObject.SetActive(false);
+            panel_Max[i].gameObject.SetActive(false);
         }
 
         //锁定按钮状态默认为不可以点击状态
@@ -519,82 +517,81 @@ public class EquipRinseUI : BaseUI
                     string tmpCurRinseValue = null;
                     for (int i = 0; i < curRinseValueList.Count; i++)
                     {
-                        int j = i;
                         if (4 == source.cardData.kind)
                         {
                             if (1 == source.cardData.parameter2 && 1 == source.cardData.parameter3)
                             {
-                                if (dictWeaponBasePro.ContainsKey(source.propertyIdList[j]))
+                                if (dictWeaponBasePro.ContainsKey(source.propertyIdList[i]))
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], (long)((float)curRinseValueList[j] + dictWeaponBasePro[source.propertyIdList[j]]));
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], (long)(curRinseValueList[i] + dictWeaponBasePro[source.propertyIdList[i]]));
                                 }
                                 else
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], curRinseValueList[i]);
                                 }
                             }
                             else if (1 == source.cardData.parameter2 && 2 == source.cardData.parameter3)
                             {
-                                if (dictClothingBasePro.ContainsKey(source.propertyIdList[j]))
+                                if (dictClothingBasePro.ContainsKey(source.propertyIdList[i]))
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], (long)((float)curRinseValueList[j] + dictClothingBasePro[source.propertyIdList[j]]));
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], (long)(curRinseValueList[i] + dictClothingBasePro[source.propertyIdList[i]]));
                                 }
                                 else
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], curRinseValueList[i]);
                                 }
                             }
                             else if (1 == source.cardData.parameter2 && 3 == source.cardData.parameter3)
                             {
-                                if (dictHelmetBasePro.ContainsKey(source.propertyIdList[j]))
+                                if (dictHelmetBasePro.ContainsKey(source.propertyIdList[i]))
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], (long)((float)curRinseValueList[j] + dictHelmetBasePro[source.propertyIdList[j]]));
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], (long)(curRinseValueList[i] + dictHelmetBasePro[source.propertyIdList[i]]));
                                 }
                                 else
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], curRinseValueList[i]);
                                 }
                             }
                             else if (1 == source.cardData.parameter2 && 4 == source.cardData.parameter3)
                             {
-                                if (dictNecklaceBasePro.ContainsKey(source.propertyIdList[j]))
+                                if (dictNecklaceBasePro.ContainsKey(source.propertyIdList[i]))
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], (long)((float)curRinseValueList[j] + dictNecklaceBasePro[source.propertyIdList[j]]));
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], (long)(curRinseValueList[i] + dictNecklaceBasePro[source.propertyIdList[i]]));
                                 }
                                 else
                                 {
-                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
+                                    tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], curRinseValueList[i]);
                                 }
                             }
                             else
                             {
-                                tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
+                                tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], curRinseValueList[i]);
                             }
                         }
                         else
                         {
-                            tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], curRinseValueList[j]);
+                            tmpCurRinseValue = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], curRinseValueList[i]);
                         }
 
-                        if (curRinseValueList[j] > source.propertyValueList[j])
+                        if (curRinseValueList[i] > source.propertyValueList[i])
                         {
                             //属性值新增
-                            panel_Change[j].gameObject.SetActive(true);
-                            panel_Max[j].gameObject.SetActive(false);
-                            label_PropChanValue[j].text = tmpCurRinseValue;
-                            sprite_ArrawUp[j].gameObject.SetActive(true);
-                            sprite_ArrawDown[j].gameObject.SetActive(false);
+                            panel_Change[i].gameObject.SetActive(true);
+                            panel_Max[i].gameObject.SetActive(false);
+                            label_PropChanValue[i].text = tmpCurRinseValue;
+                            sprite_ArrawUp[i].gameObject.SetActive(true);
+                            sprite_ArrawDown[i].gameObject.SetActive(false);
                         }
-                        else if (curRinseValueList[j] < source.propertyValueList[j])
+                        else if (curRinseValueList[i] < source.propertyValueList[i])
                         {
                             //属性值减少
-                            panel_Change[j].gameObject.SetActive(true);
-                            panel_Max[j].gameObject.SetActive(false);
-                            label_PropChanValue[j].text = tmpCurRinseValue;
-                            sprite_ArrawDown[j].gameObject.SetActive(true);
-                            sprite_ArrawUp[j].gameObject.SetActive(false);
+                            panel_Change[i].gameObject.SetActive(true);
+                            panel_Max[i].gameObject.SetActive(false);
+                            label_PropChanValue[i].text = tmpCurRinseValue;
+                            sprite_ArrawDown[i].gameObject.SetActive(true);
+                            sprite_ArrawUp[i].gameObject.SetActive(false);
                         }
-                        else if (source.propertyValueList[j] >= source.propertyMaxValueList[j])
+                        else if (source.propertyValueList[i] >= source.propertyMaxValueList[i])
                         {
                             //洗练满属性展示
                             for (int k = 0; k < source.propertyIdList.Count && k < panel_Prop.Length; k++)
@@ -602,20 +599,20 @@ public class EquipRinseUI : BaseUI
                                 panel_Prop[k].gameObject.SetActive(true);
                             }
                             //属性值满
-                            panel_Change[j].gameObject.SetActive(false);
-                            panel_Max[j].gameObject.SetActive(true);
-                            label_PropChanValue[j].text = tmpCurRinseValue;
-                            sprite_ArrawDown[j].gameObject.SetActive(false);
-                            sprite_ArrawUp[j].gameObject.SetActive(false);
+                            panel_Change[i].gameObject.SetActive(false);
+                            panel_Max[i].gameObject.SetActive(true);
+                            label_PropChanValue[i].text = tmpCurRinseValue;
+                            sprite_ArrawDown[i].gameObject.SetActive(false);
+                            sprite_ArrawUp[i].gameObject.SetActive(false);
                         }
                         else
                         {
                             //属性值不变
-                            panel_Change[j].gameObject.SetActive(true);
-                            panel_Max[j].gameObject.SetActive(false);
-                            label_PropChanValue[j].text = tmpCurRinseValue;
-                            sprite_ArrawDown[j].gameObject.SetActive(false);
-                            sprite_ArrawUp[j].gameObject.SetActive(false);
+                            panel_Change[i].gameObject.SetActive(true);
+                            panel_Max[i].gameObject.SetActive(false);
+                            label_PropChanValue[i].text = tmpCurRinseValue;
+                            sprite_ArrawDown[i].gameObject.SetActive(false);
+                            sprite_ArrawUp[i].gameObject.SetActive(false);
                         }
                     }
 
@@ -733,8 +730,7 @@ public class EquipRinseUI : BaseUI
                 source = equipsModule.GetEquipById(source.equipId);
                 for (int i = 0; i < source.propertyIdList.Count && i < panel_Prop.Length; i++)
                 {
-                    int j = i;
-                    label_PropInitValue[j].text = PropertyDefine.TransformPropertyValue(source.propertyIdList[j], source.propertyValueList[j]);
+                    label_PropInitValue[i].text = PropertyDefine.TransformPropertyValue(source.propertyIdList[i], source.propertyValueList[i]);
                 }
                 ShowNormalInfo();
             }

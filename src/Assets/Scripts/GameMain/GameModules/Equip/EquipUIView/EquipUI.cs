@@ -239,8 +239,7 @@ public partial class EquipUI : BaseUI
 
     void RefreshSign()
     {
-        bool flag = equipsModule.HasCanUpStarEquip();
-        sprite_Sign.gameObject.SetActive(flag);
+        sprite_Sign.gameObject.SetActive(equipsModule.HasCanUpStarEquip());
     }
 
     void ItemRefresh(Notification notify)

@@ -305,8 +305,7 @@ public class EquipUIManager : BaseUI
 
     void RefreshSign()
     {
-        bool flag = equipsModule.HasCanUpStarEquip();
-        sprite_Sign.gameObject.SetActive(flag);
+        sprite_Sign.gameObject.SetActive(equipsModule.HasCanUpStarEquip());
     }
 
     void ItemRefresh(Notification notify)
