@@ -121,7 +121,7 @@ public class OfficialEventsShopUI : BaseUI
     }
 
     //灵玉购买成功点击事件
-    private void aok(ButtonScript a, object b, object c, object d)
+    private void ButtonOnClick_BuyOk(ButtonScript obj, object args, object param1, object param2)
     {
     }
 }

@@ -87,7 +87,7 @@ public class BatchExchangeItemUI:BaseUI
         if ((curNeedMoneyType == EnumBaseProperties.Gold && needmoney > _dataManager.GetGold) ||
             (curNeedMoneyType == EnumBaseProperties.GiftGold && needmoney > _dataManager.GetGiftGold))
         {
-            string messagetion = LanguageManager.Instance.GetStringById(
+            string message = LanguageManager.Instance.GetStringById(
                 curNeedMoneyType == EnumBaseProperties.Gold
                     ? "GoldInsufficient"
                     : "GiftGoldInsufficient");
@@ -99,7 +99,7 @@ public class BatchExchangeItemUI:BaseUI
 
             int len = playerGiftPack.Count;
 
-            bool flag = false;
+            bool giftPackTipShown = false;
 
             for (int i = 0; i < len; ++i)
             {
@@ -115,16 +115,16 @@ public class BatchExchangeItemUI:BaseUI
                     {
                         TipMessageBox(
                         string.Format(LanguageManager.Instance.GetStringById("BuyProps_Fullmessage"),
-                                      prototype.Name, messagetion)
+                                      prototype.Name, message)
                         , _gameMain.ShowStoryBuilding).Layer = EnumLayer.LayerHero;
-                        flag = true;
+                        giftPackTipShown = true;
                         break;
                     }
                 }
             }
 
-            if (flag == false)
-                AppendTextCommand(messagetion);
+            if (giftPackTipShown == false)
+                AppendTextCommand(message);
             return;
         }
 

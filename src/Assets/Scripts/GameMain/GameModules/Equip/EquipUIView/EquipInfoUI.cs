@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using UnityEngine;
 
 public class EquipInfoUI : BaseUI
 {
@@ -160,15 +159,15 @@ public class EquipInfoUI : BaseUI
             panel_Prop[i].gameObject.SetActive(false);
         }
 
-        List<int> address = source.equipDataSource.maxAdditionProps;
-        List<long> num = source.equipDataSource.maxAdditionNums;
-        for (int i = 0; i < address.Count && i < panel_PropAdd.Length; i++)
+        List<int> propIds = source.equipDataSource.maxAdditionProps;
+        List<long> propValues = source.equipDataSource.maxAdditionNums;
+        for (int i = 0; i < propIds.Count && i < panel_PropAdd.Length; i++)
         {
             panel_PropAdd[i].gameObject.SetActive(true);
-            label_PropAddName[i].text = PropertyDefine.GetPropertyStringInfoDesc(PropertyDefine.GetPropertyName(address[i])) + "：";
-            label_PropAddValue[i].text = PropertyDefine.TransformPropertyValue(address[i], num[i]);
+            label_PropAddName[i].text = PropertyDefine.GetPropertyStringInfoDesc(PropertyDefine.GetPropertyName(propIds[i])) + "：";
+            label_PropAddValue[i].text = PropertyDefine.TransformPropertyValue(propIds[i], propValues[i]);
         }
-        for (int i = address.Count; i < panel_PropAdd.Length; i++)
+        for (int i = propIds.Count; i < panel_PropAdd.Length; i++)
         {
             panel_PropAdd[i].gameObject.SetActive(false);
         }
@@ -193,7 +192,7 @@ public class EquipInfoUI : BaseUI
     /// </summary>
     void ButtonOnClick_Xiexia(ButtonScript obj, object args, object param1, object param2)
     {
-        equipsModule.SendUnEquipMessage((long)source.heroId, source.equipPos);
+        equipsModule.SendUnEquipMessage(source.heroId, source.equipPos);
     }
 
     void ResponseUnEquipData(Notification notify)
