@@ -101,7 +101,7 @@ public partial class GameServer
         if (equip == null) return Error("no such equipment");
         int type = System.Convert.ToInt32(req["type"]);
         object[] props = (object[])equip["props"];
-        if (type == 1 && equip.TryGetValue("pending", out object pending))
+        if (type == (int)EnumEquipRinseDoType.ReplaceProps && equip.TryGetValue("pending", out object pending))
             for (int i = 0; i < props.Length; i++)
                 ((object[])props[i])[1] = ((object[])pending)[i];
         equip.Remove("pending");

@@ -12,11 +12,11 @@ public partial class GameServer
             Dictionary<string, object> stone = Part("StarStone");
             Dictionary<string, object> stars = (Dictionary<string, object>)stone["stars"];
             Dictionary<string, object> prices = (Dictionary<string, object>)stone["prices"];
-            int[] grades = ((int[])req["stars"]);
+            int[] grades = (int[])req["stars"];
             int count = 0, silver = 0;
             foreach (string grade in stars.Keys.ToList())
             {
-                if (!grades.Contains(6) && !grades.Contains(int.Parse(grade)))
+                if (!grades.Contains((int)StarSellEnum.SellAll) && !grades.Contains(int.Parse(grade)))
                     continue;
                 count += (int)stars[grade];
                 silver += (int)stars[grade] * (int)prices[grade];

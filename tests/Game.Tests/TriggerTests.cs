@@ -32,7 +32,7 @@ public class TriggerTests
         create.Init(Xml("<unit><spriteID>7</spriteID><prototypeID>1042101</prototypeID><createPointType>1</createPointType><layer>MainScene</layer><battleFlag>2</battleFlag><iseliteFlag>1</iseliteFlag></unit>"));
         Assert.Equal(7, Field<int>(create, "spriteID"));
         Assert.Equal(1042101, Field<int>(create, "prototypeID"));
-        Assert.Equal((CreatePointType)1, Field<CreatePointType>(create, "m_nTargetType"));
+        Assert.Equal(CreatePointType.centerPoint, Field<CreatePointType>(create, "m_nTargetType"));
         Assert.True(Field<bool>(create, "isMainScene"));
         Assert.Equal(2, Field<int>(create, "battleFlag"));
         Assert.Equal(1, Field<int>(create, "eliteFlag"));
