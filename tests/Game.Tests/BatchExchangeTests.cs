@@ -14,7 +14,7 @@ public class BatchExchangeTests
 
     static string Tip()
     {
-        return Game.Label<UILabel>("MessageTipsUI/label_Text").text;
+        return Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text;
     }
 
     [Fact]

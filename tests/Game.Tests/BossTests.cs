@@ -89,7 +89,7 @@ public class BossTests
         Game.Frames(2);
         Assert.False(Module.isOpen);
         Assert.Equal("赵云", Module.bossLockData.topNameList[0]);
-        Assert.Equal(LanguageTools.GetLanguageInfoDesc(28316), Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal(LanguageTools.GetLanguageInfoDesc(28316), Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
         Game.Click("MessageTipsUI/button_Yes");
         Assert.True(UIManager.Instance.IsOpen("BossAccountUI"));
         UIManager.Instance.CloseUI("BossAccountUI");

@@ -25,7 +25,7 @@ public class EquipTests
         return ModuleManager.Instance.FindModule<EquipsModule>();
     }
 
-    static string Text(string path) { return Game.Label<UILabel>(path).text; }
+    static string Text(string path) { return Game.GetComponent<UILabel>(path).text; }
     static string Tip() { return Text("MessageTipsUI/label_Text"); }
     static Dictionary<string, object> Body() { return (Dictionary<string, object>)Game.LastRequest().Value; }
 
@@ -109,8 +109,8 @@ public class EquipTests
         Game.Click("EquipUIManager/panel_EquipList/equipTableView/0/button_Head");
         Assert.Equal("[582C17]关羽的兵器[-]", Text("EquipInfoUI/label_Desc"));
         Assert.Equal("13", Text("EquipInfoUI/label_NewLevel"));
-        Assert.Equal(Color.red, Game.Label<UILabel>("EquipInfoUI/label_PropValue2").color);
-        Assert.Equal(Color.white, Game.Label<UILabel>("EquipInfoUI/label_PropValue0").color);
+        Assert.Equal(Color.red, Game.GetComponent<UILabel>("EquipInfoUI/label_PropValue2").color);
+        Assert.Equal(Color.white, Game.GetComponent<UILabel>("EquipInfoUI/label_PropValue0").color);
         Assert.Equal("50", Text("EquipInfoUI/label_PropAddValue0"));
         Assert.False(Game.Find("EquipInfoUI/panel_PropAdd1").activeSelf);
 
@@ -149,7 +149,7 @@ public class EquipTests
             Assert.Equal(drawn[i] < equip.propertyValueList[i], Game.Find("EquipRinseUI/sprite_ArrawDown" + i).activeSelf);
         }
         Assert.True(Game.Find("EquipRinseUI/label_CostStoneNum1").activeSelf);
-        Assert.False(Game.Label<UIButton>("EquipRinseUI/Button_Rinse_Normal").isEnabled);
+        Assert.False(Game.GetComponent<UIButton>("EquipRinseUI/Button_Rinse_Normal").isEnabled);
 
         Game.Click("EquipRinseUI/Button_ChangeRinse");
         Assert.Equal("EquipRinseDoData", Game.LastRequest().Key);

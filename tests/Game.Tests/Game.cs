@@ -32,7 +32,7 @@ public static class Game
         Frames(2);
     }
 
-    public static T Label<T>(string path) where T : Component
+    public static T GetComponent<T>(string path) where T : Component
     {
         return Find(path).GetComponent<T>();
     }

@@ -13,7 +13,7 @@ public class HeroTests
 
     static bool[] Checks()
     {
-        return Enumerable.Range(0, 5).Select(i => Game.Label<UISprite>("StarSellUI/sprite_Confirm" + i).enabled).ToArray();
+        return Enumerable.Range(0, 5).Select(i => Game.GetComponent<UISprite>("StarSellUI/sprite_Confirm" + i).enabled).ToArray();
     }
 
     [Fact]
@@ -42,7 +42,7 @@ public class HeroTests
         Assert.Equal("sellStars", request.Key);
         Assert.Equal(new[] { 2, 4 }, (int[])((Dictionary<string, object>)request.Value)["stars"]);
         Assert.False(UIManager.Instance.IsOpen(EnumUIType.StarSell));
-        Assert.Contains("银币", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Contains("银币", Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
     }
 
     [Fact]
@@ -97,7 +97,7 @@ public class HeroTests
         Game.Click("BattleUpgradeUI/button_Arena");
         Assert.Equal(GoodsStoreType.GST_ARENASHOP, UIManager.Instance.GetUI<ExchangeShop>().storeType);
         Game.Click("BattleUpgradeUI/button_Snatch");
-        Assert.Equal("夺宝商店", Game.Label<UILabel>("ExchangeShop/label_Title").text);
+        Assert.Equal("夺宝商店", Game.GetComponent<UILabel>("ExchangeShop/label_Title").text);
         UIManager.Instance.CloseUI(EnumUIType.ExchangeShop);
         UIManager.Instance.CloseUI("BattleUpgradeUI");
     }
@@ -144,16 +144,16 @@ public class HeroTests
         HeroUISoulCell cell = Cell(80, 30102);
         cell.button_Head.SendMessage("OnClick");
         Game.Frames(2);
-        Assert.StartsWith("张飞碎片", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.StartsWith("张飞碎片", Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
         UIManager.Instance.OpenUI(EnumUIType.HeroUIManager);
         cell.button_Hechen.SendMessage("OnClick");
         Game.Frames(2);
         Assert.Equal("compoundHero", Game.LastRequest().Key);
-        Assert.Equal("合成成功，获得英雄张飞", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal("合成成功，获得英雄张飞", Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
         Assert.Equal(60, ModuleManager.Instance.FindModule<HeroModule>().GetHeroShardItemData(30102).Num);
         cell.button_Drop.SendMessage("OnClick");
         Game.Frames(2);
-        Assert.Equal("张飞", Game.Label<UILabel>("UIDropwayShow/label_Name").text);
+        Assert.Equal("张飞", Game.GetComponent<UILabel>("UIDropwayShow/label_Name").text);
         Game.Click("UIDropwayShow/button_Close");
         Assert.False(UIManager.Instance.IsOpen(EnumUIType.DropwayShow));
         UIManager.Instance.CloseUI(EnumUIType.HeroUIManager);
@@ -168,7 +168,7 @@ public class HeroTests
         HeroUIManager ui = (HeroUIManager)UIManager.Instance.OpenUI(EnumUIType.HeroUIManager);
         ui.SendCompoundHeroMessage(30101);
         Game.Frames(2);
-        Assert.Equal("碎片不足，不能合成", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal("碎片不足，不能合成", Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
         UIManager.Instance.CloseUI(EnumUIType.HeroUIManager);
     }
 
@@ -219,12 +219,12 @@ public class HeroTests
         Assert.Null(Game.Find(model + "/Effect_JinjieSpecial"));
         Game.Frames(12);
         Assert.NotNull(Game.Find(model + "/Effect_JinjieSpecial"));
-        Assert.Equal("等级上限：40", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_Level0").text);
-        Assert.Equal("等级上限：50", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_Level1").text);
-        Assert.Equal("生命：5200", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_HP0").text);
-        Assert.Equal("生命：6800", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_HP1").text);
-        Assert.Equal("法防：470", Game.Label<UILabel>("HeroAdvanceSuccessUI/label_MagicDefense1").text);
-        Assert.True(Game.Label<UISprite>("HeroAdvanceSuccessUI/sprite_UnlockTalent").enabled);
+        Assert.Equal("等级上限：40", Game.GetComponent<UILabel>("HeroAdvanceSuccessUI/label_Level0").text);
+        Assert.Equal("等级上限：50", Game.GetComponent<UILabel>("HeroAdvanceSuccessUI/label_Level1").text);
+        Assert.Equal("生命：5200", Game.GetComponent<UILabel>("HeroAdvanceSuccessUI/label_HP0").text);
+        Assert.Equal("生命：6800", Game.GetComponent<UILabel>("HeroAdvanceSuccessUI/label_HP1").text);
+        Assert.Equal("法防：470", Game.GetComponent<UILabel>("HeroAdvanceSuccessUI/label_MagicDefense1").text);
+        Assert.True(Game.GetComponent<UISprite>("HeroAdvanceSuccessUI/sprite_UnlockTalent").enabled);
         Game.Click("HeroAdvanceSuccessUI/button_Close");
         Assert.False(UIManager.Instance.IsOpen(EnumUIType.HeroAdvanceSuccessUI));
         UIManager.Instance.CloseUI("HeroAdvanceUI");
@@ -235,8 +235,8 @@ public class HeroTests
     {
         Game.Start();
         UIManager.Instance.OpenUI(EnumUIType.HeroAdvanceSuccessUI, new HeroItemData(2, 1, 1, 0, 10201, null), new HeroItemData(2, 1, 1, 0, 10101, null));
-        Assert.False(Game.Label<UILabel>("HeroAdvanceSuccessUI/lable_UnlockTalent").enabled);
-        Assert.False(Game.Label<UISprite>("HeroAdvanceSuccessUI/sprite_UnlockTalent").enabled);
+        Assert.False(Game.GetComponent<UILabel>("HeroAdvanceSuccessUI/lable_UnlockTalent").enabled);
+        Assert.False(Game.GetComponent<UISprite>("HeroAdvanceSuccessUI/sprite_UnlockTalent").enabled);
         UIManager.Instance.CloseUI(EnumUIType.HeroAdvanceSuccessUI);
     }
 
@@ -247,7 +247,7 @@ public class HeroTests
         HeroAdvanceUI ui = (HeroAdvanceUI)UIManager.Instance.OpenUI("HeroAdvanceUI");
         ui.SetHeroAdvanceUIData(new HeroItemData(99, 1, 1, 0, 10101, null), EnumUIType.None);
         Game.Click("HeroAdvanceUI/button_Jingjie");
-        Assert.Equal("没有这个英雄", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal("没有这个英雄", Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
         Assert.False(UIManager.Instance.IsOpen(EnumUIType.HeroAdvanceSuccessUI));
         UIManager.Instance.CloseUI("HeroAdvanceUI");
     }

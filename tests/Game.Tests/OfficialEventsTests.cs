@@ -22,9 +22,9 @@ public class OfficialEventsTests
         ModuleManager.Instance.FindModule<MonthCardModule>().LoadServerSource(server.Part("MonthCard"));
     }
 
-    static string Text(string path) { return Game.Label<UILabel>(Panel + "/" + path).text; }
+    static string Text(string path) { return Game.GetComponent<UILabel>(Panel + "/" + path).text; }
     static bool Shown(string button) { return Game.Find(Panel + "/" + button).activeSelf; }
-    static bool Enabled(string button) { return Game.Label<UIButton>(Panel + "/" + button).isEnabled; }
+    static bool Enabled(string button) { return Game.GetComponent<UIButton>(Panel + "/" + button).isEnabled; }
 
     [Fact]
     public void TabShowsCardAndDrawThenClaimRefreshPanel()
@@ -36,7 +36,7 @@ public class OfficialEventsTests
         Game.Click(Panel + "/Checkbox_01");
         Assert.Equal("剩余时间：3天2时0分0秒", Text("label_EndTime"));
         Assert.Equal("剩余2抽，充值6元可抽奖", Text("Label_RMB"));
-        Assert.Equal("egg_usual", Game.Label<UISprite>(Panel + "/Sprite_Content").spriteName);
+        Assert.Equal("egg_usual", Game.GetComponent<UISprite>(Panel + "/Sprite_Content").spriteName);
         Assert.True(Shown("Button_ChongZhi") && Shown("Button_ChouJiang") && Enabled("Button_ChouJiang"));
         Transform cells = Game.Find(Panel + "/cellPanel").transform;
         Assert.Equal(5, cells.childCount);
@@ -101,7 +101,7 @@ public class OfficialEventsTests
         ResetState(0, 2);
         ModuleManager.Instance.FindModule<OfficialEventsModule>().Operate_CS_OPERATE_FLAG_FUN_REQ((int)CS_OPERATE_FLAG.COLORFUL_EGG, 1);
         Game.Frames(2);
-        Assert.Equal("需要周卡或月卡", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal("需要周卡或月卡", Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
         Assert.Equal(2, ModuleManager.Instance.FindModule<OfficialEventsModule>().dicChargeActiveData[CS_ACTIVE_FLAG.CHARGE_ONE].times);
         UIManager.Instance.CloseUI("MessageTipsUI");
         Game.Frames(1);
@@ -142,7 +142,7 @@ public class OfficialEventsTests
         int received = NetworkService.Instance.Server.Received.Count;
         OfficialFestivalChongZhiItem item = SpringRow(state, 100);
         Game.Click("SpringRow/BtnGet");
-        Assert.Equal(text, Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal(text, Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
         Assert.True(Game.Find("MessageTipsUI/button_Yes").activeSelf);
         Assert.Equal(received, NetworkService.Instance.Server.Received.Count);
         UIManager.Instance.CloseUI("MessageTipsUI");

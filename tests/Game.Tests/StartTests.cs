@@ -35,7 +35,7 @@ public class StartTests
         NetworkService.Instance.Request("noSuchRequest", null, answer => answered = true);
         Game.Frames(1);
         Assert.False(answered);
-        Assert.Equal("unknown request noSuchRequest", Game.Label<UILabel>("MessageTipsUI/label_Text").text);
+        Assert.Equal("unknown request noSuchRequest", Game.GetComponent<UILabel>("MessageTipsUI/label_Text").text);
 
         // a server that does not know a command the client sends and waits for: the wait ends
         System.Collections.IDictionary handlers = (System.Collections.IDictionary)typeof(GameServer)
