@@ -518,6 +518,6 @@ public class BossModule : BaseObject, ILoadServerSourceData, IUpdate
     {
         //结算回调
         ShowResultMessage panel = new ShowResultMessage();
-        panel.ShowResult(CameraSystem.Instance.cameraLayer, 9);
+        panel.ShowResult(CameraSystem.Instance.cameraLayer, ShowResultMessage.BossAccount);
     }
 }
